@@ -2,13 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using LANVATO.Ctrls;
 using LANVATO.Math;
 using Res;
 using LANVATO.Framework;
 
 using LANVATO;
-using LANVATO.WindowsMobile.Forms;
 
 
 namespace CoolCalc
@@ -454,10 +452,10 @@ namespace CoolCalc
 			switch (comboBox1.Text)
 			{
 				case "Разложить на множители":
-					textBox12.Text=qt.ToString(QuadraticalFunctionAppearance.Factored);
+					textBox12.Text=qt.ToString(QuadraticalFunctionAppearance.Decomposed);
 					break;
 				case "Выделить квадрат":
-					textBox12.Text=qt.ToString(QuadraticalFunctionAppearance.SquareSelected);
+					textBox12.Text=qt.ToString(QuadraticalFunctionAppearance.SquarePickedOut);
 					break;
 			}
 		}

@@ -263,9 +263,9 @@ namespace CoolCalc
 					tCel.BackColor=Color.YellowGreen;
 					tCel.ForeColor=Color.Red;
 					dCel = Convert.ToDecimal(tCel.Text);
-					dFahr = LANVATO.Framework.Transform.ToFahrenheit(dCel, LANVATO.Framework.From.mcCelsius);
-					dReom = LANVATO.Framework.Transform.ToReomure(dCel, LANVATO.Framework.From.mcCelsius);
-					dKel = LANVATO.Framework.Transform.ToKelvin(dCel, LANVATO.Framework.From.mcCelsius);
+					dFahr = LANVATO.Framework.Transform.ToFahrenheit(dCel, LANVATO.Framework.From.Celsius);
+					dReom = LANVATO.Framework.Transform.ToReomure(dCel, LANVATO.Framework.From.Celsius);
+					dKel = LANVATO.Framework.Transform.ToKelvin(dCel, LANVATO.Framework.From.Celsius);
 					tCel.Text+='°';
 					// "F" is fixed-point with the culture's default number of decimals.
 					tFar.Text = dFahr.ToString("F") + '°';
@@ -280,9 +280,9 @@ namespace CoolCalc
 						tFar.BackColor=Color.YellowGreen;
 						tFar.ForeColor=Color.Red;
 						dFahr = Convert.ToDecimal(tFar.Text);
-						dCel = LANVATO.Framework.Transform.ToCelsius(dFahr, LANVATO.Framework.From.mcFahrenheit);
-						dReom = LANVATO.Framework.Transform.ToReomure(dFahr, LANVATO.Framework.From.mcFahrenheit);
-						dKel = LANVATO.Framework.Transform.ToKelvin(dFahr, LANVATO.Framework.From.mcFahrenheit);
+						dCel = LANVATO.Framework.Transform.ToCelsius(dFahr, LANVATO.Framework.From.Fahrenheit);
+						dReom = LANVATO.Framework.Transform.ToReomure(dFahr, LANVATO.Framework.From.Fahrenheit);
+						dKel = LANVATO.Framework.Transform.ToKelvin(dFahr, LANVATO.Framework.From.Fahrenheit);
 						tFar.Text+='°';
 						tCel.Text = dCel.ToString("F") + '°';
 						tRem.Text = dReom.ToString("F") + '°';
@@ -296,9 +296,9 @@ namespace CoolCalc
 							tKel.BackColor=Color.YellowGreen;
 							tKel.ForeColor=Color.Red;
 							dKel = Convert.ToDecimal(tKel.Text);
-							dCel = LANVATO.Framework.Transform.ToCelsius(dKel, LANVATO.Framework.From.mcKelvin);
-							dReom = LANVATO.Framework.Transform.ToReomure(dKel, LANVATO.Framework.From.mcKelvin);
-							dFahr = LANVATO.Framework.Transform.ToFahrenheit(dKel, LANVATO.Framework.From.mcKelvin);
+							dCel = LANVATO.Framework.Transform.ToCelsius(dKel, LANVATO.Framework.From.Kelvin);
+							dReom = LANVATO.Framework.Transform.ToReomure(dKel, LANVATO.Framework.From.Kelvin);
+							dFahr = LANVATO.Framework.Transform.ToFahrenheit(dKel, LANVATO.Framework.From.Kelvin);
 							tKel.Text+='°';
 							tCel.Text = dCel.ToString("F") + '°';
 							tRem.Text = dReom.ToString("F") + '°';
@@ -312,9 +312,9 @@ namespace CoolCalc
 								tRem.BackColor=Color.YellowGreen;
 								tRem.ForeColor=Color.Red;
 								dReom = Convert.ToDecimal(tRem.Text);
-								dCel = LANVATO.Framework.Transform.ToCelsius(dReom, LANVATO.Framework.From.mcReomure);
-								dKel = LANVATO.Framework.Transform.ToKelvin(dReom, LANVATO.Framework.From.mcReomure);
-								dFahr = LANVATO.Framework.Transform.ToFahrenheit(dReom, LANVATO.Framework.From.mcReomure);
+								dCel = LANVATO.Framework.Transform.ToCelsius(dReom, LANVATO.Framework.From.Reomure);
+								dKel = LANVATO.Framework.Transform.ToKelvin(dReom, LANVATO.Framework.From.Reomure);
+								dFahr = LANVATO.Framework.Transform.ToFahrenheit(dReom, LANVATO.Framework.From.Reomure);
 								tRem.Text+='°';
 								tCel.Text = dCel.ToString("F") + '°';
 								tKel.Text = dKel.ToString("F") + '°';
@@ -635,8 +635,8 @@ namespace CoolCalc
 			}
 			catch
 			{}
-			y1 = LANVATO.Math.AlGeo.SystemOfEquations(kx1, ky1, c1, kx2, ky2, c2, LANVATO.Math.SystemOfEquationsType.Equality, true);
-			y2 = LANVATO.Math.AlGeo.SystemOfEquations(kx1, ky1, c1, kx2, ky2, c2, LANVATO.Math.SystemOfEquationsType.Equality, false);
+			y1 = LANVATO.Math.AlGeo.SystemOfEquations(kx1, ky1, c1, kx2, ky2, c2, LANVATO.Math.SystemOfEquationsType.TwoAdditions, true);
+			y2 = LANVATO.Math.AlGeo.SystemOfEquations(kx1, ky1, c1, kx2, ky2, c2, LANVATO.Math.SystemOfEquationsType.TwoAdditions, false);
 
 			xRes.Text = Convert.ToString(y1);
 			yRes.Text = Convert.ToString(y2);

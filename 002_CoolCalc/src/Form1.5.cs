@@ -184,10 +184,10 @@ namespace CoolCalc
 				LANVATO.Math.SignOfInequality sign=0;
 				// The combo text must match one of the four signs exactly. The value 0 is only a
 				// placeholder, since any other text throws.
-				if (comboBox2.Text==">") sign=LANVATO.Math.SignOfInequality.GreaterThan;
-				else if (comboBox2.Text==Convert.ToString('≥')) sign=LANVATO.Math.SignOfInequality.GreateThanOrEqualTo;
-				else if (comboBox2.Text=="<") sign=LANVATO.Math.SignOfInequality.LessThan;
-				else if (comboBox2.Text==Convert.ToString('≤')) sign=LANVATO.Math.SignOfInequality.LessThanOrEqualTo;
+				if (comboBox2.Text==">") sign=LANVATO.Math.SignOfInequality.Greater;
+				else if (comboBox2.Text==Convert.ToString('≥')) sign=LANVATO.Math.SignOfInequality.GreaterOrEqual;
+				else if (comboBox2.Text=="<") sign=LANVATO.Math.SignOfInequality.Less;
+				else if (comboBox2.Text==Convert.ToString('≤')) sign=LANVATO.Math.SignOfInequality.LessOrEqual;
 				else throw new Exception();
 				LANVATO.Math.Interval interval=LANVATO.Math.AlGeo.LinearInequality(coeff_x,free,right_part,sign);
 				textBox61.Text=interval.ToString();
@@ -277,15 +277,15 @@ namespace CoolCalc
 				//Recognizing the sign.
 				LANVATO.Math.SignOfInequality sign1=0;
 				LANVATO.Math.SignOfInequality sign2=0;
-				if (comboBox3.Text==">") sign1=LANVATO.Math.SignOfInequality.GreaterThan;
-				else if (comboBox3.Text==Convert.ToString('≥')) sign1=LANVATO.Math.SignOfInequality.GreateThanOrEqualTo;
-				else if (comboBox3.Text=="<") sign1=LANVATO.Math.SignOfInequality.LessThan;
-				else if (comboBox3.Text==Convert.ToString('≤')) sign1=LANVATO.Math.SignOfInequality.LessThanOrEqualTo;
+				if (comboBox3.Text==">") sign1=LANVATO.Math.SignOfInequality.Greater;
+				else if (comboBox3.Text==Convert.ToString('≥')) sign1=LANVATO.Math.SignOfInequality.GreaterOrEqual;
+				else if (comboBox3.Text=="<") sign1=LANVATO.Math.SignOfInequality.Less;
+				else if (comboBox3.Text==Convert.ToString('≤')) sign1=LANVATO.Math.SignOfInequality.LessOrEqual;
 				else throw new Exception();
-				if (comboBox4.Text==">") sign2=LANVATO.Math.SignOfInequality.GreaterThan;
-				else if (comboBox4.Text==Convert.ToString('≥')) sign2=LANVATO.Math.SignOfInequality.GreateThanOrEqualTo;
-				else if (comboBox4.Text=="<") sign2=LANVATO.Math.SignOfInequality.LessThan;
-				else if (comboBox4.Text==Convert.ToString('≤')) sign2=LANVATO.Math.SignOfInequality.LessThanOrEqualTo;
+				if (comboBox4.Text==">") sign2=LANVATO.Math.SignOfInequality.Greater;
+				else if (comboBox4.Text==Convert.ToString('≥')) sign2=LANVATO.Math.SignOfInequality.GreaterOrEqual;
+				else if (comboBox4.Text=="<") sign2=LANVATO.Math.SignOfInequality.Less;
+				else if (comboBox4.Text==Convert.ToString('≤')) sign2=LANVATO.Math.SignOfInequality.LessOrEqual;
 				else throw new Exception();
 				LANVATO.Math.Interval interval1=LANVATO.Math.AlGeo.LinearInequality(coeff_x1,free1,right_part1,sign1);
 				LANVATO.Math.Interval interval2=LANVATO.Math.AlGeo.LinearInequality(coeff_x2,free2,right_part2,sign2);
@@ -344,7 +344,7 @@ namespace CoolCalc
 				LANVATO.Math.SignOfInequality sign=0;
 				if (comboBox5.Text==">")
 				{
-					sign=LANVATO.Math.SignOfInequality.GreaterThan;
+					sign=LANVATO.Math.SignOfInequality.Greater;
 					// Bounds are checked against the sign. A strict sign needs a strictly beyond
 					// b, while a non-strict one also allows a = b. Example for "<": 1 < 2x+1 < 7
 					// passes and 7 < 2x+1 < 1 throws. A thrown check leaves the old answer in
@@ -353,17 +353,17 @@ namespace CoolCalc
 				}
 				else if (comboBox5.Text==Convert.ToString('≥'))
 				{
-					sign=LANVATO.Math.SignOfInequality.GreateThanOrEqualTo;
+					sign=LANVATO.Math.SignOfInequality.GreaterOrEqual;
 					if (a<b) throw new Exception();
 				}
 				else if (comboBox5.Text=="<")
 				{
-					sign=LANVATO.Math.SignOfInequality.LessThan;
+					sign=LANVATO.Math.SignOfInequality.Less;
 					if (a>=b) throw new Exception();
 				}
 				else if (comboBox5.Text==Convert.ToString('≤'))
 				{
-					sign=LANVATO.Math.SignOfInequality.LessThanOrEqualTo;
+					sign=LANVATO.Math.SignOfInequality.LessOrEqual;
 					if (a>b) throw new Exception();
 				}
 				else throw new Exception();
@@ -491,19 +491,19 @@ namespace CoolCalc
 				else c=-Convert.ToDouble(textBox75.Text);
 				//Sign.
 				LANVATO.Math.SignOfInequality sign=0;
-				if (comboBox6.Text==">") sign=LANVATO.Math.SignOfInequality.GreaterThan;
-				else if (comboBox6.Text==Convert.ToString('≥')) sign=LANVATO.Math.SignOfInequality.GreateThanOrEqualTo;
-				else if (comboBox6.Text=="<") sign=LANVATO.Math.SignOfInequality.LessThan;
-				else if (comboBox6.Text==Convert.ToString('≤')) sign=LANVATO.Math.SignOfInequality.LessThanOrEqualTo;
+				if (comboBox6.Text==">") sign=LANVATO.Math.SignOfInequality.Greater;
+				else if (comboBox6.Text==Convert.ToString('≥')) sign=LANVATO.Math.SignOfInequality.GreaterOrEqual;
+				else if (comboBox6.Text=="<") sign=LANVATO.Math.SignOfInequality.Less;
+				else if (comboBox6.Text==Convert.ToString('≤')) sign=LANVATO.Math.SignOfInequality.LessOrEqual;
 				else throw new Exception();
 				double x1=0.0,x2=0.0;
-				LANVATO.Math.AlGeo.QuadraticEquation(a,b,c,ref x1,ref x2);
+				LANVATO.Math.AlGeo.QuadraticEquation(a,b,c,out x1,out x2);
 				if (a!=0.0)
 				{
 					if (Convert.ToString(x1)=="NaN") 
 						label148.Text="Данный квадратный трехчлен не имеет корней и не раскладывается на множители. График функции\n"+new LANVATO.Math.QuadraticalFunction(a,b,c).ToString()+" не пересекается с осью Ox. Коэффициент при x"+(char)178+" "+((a>0.0)?"больше":"меньше")+" нуля, поэтому ветви параболы направлены "+((a>0.0)?"вверх":"вниз")+". В данном случае решение неравенства зависит от его знака.";
 					else 
-						label148.Text="Решим это неравенство методом интервалов. Для этого надо разложить квадратный трехчлен на множители. Получаем "+new LANVATO.Math.QuadraticalFunction(a,b,c).ToString(LANVATO.Math.QuadraticalFunctionAppearance.FromString).Substring(4)+". Разделим обе части неравенства на коэффициент при x"+(char)178+". Так как это число "+((a>0.0)?"больше":"меньше")+" нуля, то знак неравенства "+((a<0.0)?"меняется на противоположный.":"не меняется.");
+						label148.Text="Решим это неравенство методом интервалов. Для этого надо разложить квадратный трехчлен на множители. Получаем "+new LANVATO.Math.QuadraticalFunction(a,b,c).ToString(LANVATO.Math.QuadraticalFunctionAppearance.Decomposed).Substring(4)+". Разделим обе части неравенства на коэффициент при x"+(char)178+". Так как это число "+((a>0.0)?"больше":"меньше")+" нуля, то знак неравенства "+((a<0.0)?"меняется на противоположный.":"не меняется.");
 				}
 				else label148.Text="Так как коэффициент при x"+(char)178+" равен 0, то мы решаем данный пример как обычное линейное неравенство.";
 				if (a!=0.0)
