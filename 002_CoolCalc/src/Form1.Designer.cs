@@ -97,10 +97,112 @@ namespace CoolCalc
 			this.pictureBox39 = new LANVATO.Windows.Forms.VolumetricButton();
 			this.pictureBox40 = new LANVATO.Windows.Forms.VolumetricButton();
 			this.VDecimal = new System.Windows.Forms.Panel();
+			this.vulgarDecimalBox1 = new LANVATO.Windows.Forms.VulgarDecimalBox();
+			this.button1 = new System.Windows.Forms.Button();
+			this.button2 = new System.Windows.Forms.Button();
+			this.button3 = new System.Windows.Forms.Button();
+			this.button4 = new System.Windows.Forms.Button();
+			this.vulgarDecimalBox2 = new LANVATO.Windows.Forms.VulgarDecimalBox();
+			this.pictureBox10 = new System.Windows.Forms.PictureBox();
+			this.vulgarDecimalBox3 = new LANVATO.Windows.Forms.VulgarDecimalBox();
+			this.vulgarDecimalBox5 = new LANVATO.Windows.Forms.VulgarDecimalBox();
+			this.button36 = new System.Windows.Forms.Button();
+			this.mixedNumberBox2 = new LANVATO.Windows.Forms.MixedNumberBox();
+			this.mixedNumberBox1 = new LANVATO.Windows.Forms.MixedNumberBox();
+			this.button35 = new System.Windows.Forms.Button();
+			this.vulgarDecimalBox4 = new LANVATO.Windows.Forms.VulgarDecimalBox();
 			this.Equation = new System.Windows.Forms.Panel();
+			this.label23 = new System.Windows.Forms.Label();
+			this.ttA = new System.Windows.Forms.TextBox();
+			this.label22 = new System.Windows.Forms.Label();
+			this.pictureBox31 = new System.Windows.Forms.PictureBox();
+			this.ttB = new System.Windows.Forms.TextBox();
+			this.label20 = new System.Windows.Forms.Label();
+			this.ttC = new System.Windows.Forms.TextBox();
+			this.button8 = new System.Windows.Forms.Button();
+			this.label24 = new System.Windows.Forms.Label();
+			this.tR = new System.Windows.Forms.TextBox();
+			this.label33 = new System.Windows.Forms.Label();
+			this.pictureBox23 = new System.Windows.Forms.PictureBox();
+			this.pictureBox24 = new System.Windows.Forms.PictureBox();
+			this.tkx1 = new System.Windows.Forms.TextBox();
+			this.label34 = new System.Windows.Forms.Label();
+			this.pictureBox32 = new System.Windows.Forms.PictureBox();
+			this.tky1 = new System.Windows.Forms.TextBox();
+			this.label36 = new System.Windows.Forms.Label();
+			this.tkc1 = new System.Windows.Forms.TextBox();
+			this.tkx2 = new System.Windows.Forms.TextBox();
+			this.label38 = new System.Windows.Forms.Label();
+			this.pictureBox33 = new System.Windows.Forms.PictureBox();
+			this.tky2 = new System.Windows.Forms.TextBox();
+			this.label40 = new System.Windows.Forms.Label();
+			this.tkc2 = new System.Windows.Forms.TextBox();
+			this.button11 = new System.Windows.Forms.Button();
+			this.label37 = new System.Windows.Forms.Label();
+			this.label41 = new System.Windows.Forms.Label();
+			this.label42 = new System.Windows.Forms.Label();
+			this.xRes = new System.Windows.Forms.TextBox();
+			this.label43 = new System.Windows.Forms.Label();
+			this.label44 = new System.Windows.Forms.Label();
+			this.yRes = new System.Windows.Forms.TextBox();
 			this.QEquation = new System.Windows.Forms.Panel();
+			this.label13 = new System.Windows.Forms.Label();
+			this.tA = new System.Windows.Forms.TextBox();
+			this.label2 = new System.Windows.Forms.Label();
+			this.pictureBox29 = new System.Windows.Forms.PictureBox();
+			this.tB = new System.Windows.Forms.TextBox();
+			this.label5 = new System.Windows.Forms.Label();
+			this.pictureBox30 = new System.Windows.Forms.PictureBox();
+			this.tC = new System.Windows.Forms.TextBox();
+			this.label8 = new System.Windows.Forms.Label();
+			this.button7 = new System.Windows.Forms.Button();
+			this.label17 = new System.Windows.Forms.Label();
+			this.label18 = new System.Windows.Forms.Label();
+			this.label19 = new System.Windows.Forms.Label();
+			this.tD = new System.Windows.Forms.TextBox();
+			this.button33 = new System.Windows.Forms.Button();
+			this.label11 = new System.Windows.Forms.Label();
+			this.label9 = new System.Windows.Forms.Label();
+			this.label10 = new System.Windows.Forms.Label();
+			this.label15 = new System.Windows.Forms.Label();
+			this.tx1 = new System.Windows.Forms.TextBox();
+			this.label4 = new System.Windows.Forms.Label();
+			this.label3 = new System.Windows.Forms.Label();
+			this.label45 = new System.Windows.Forms.Label();
+			this.tx2 = new System.Windows.Forms.TextBox();
+			this.label14 = new System.Windows.Forms.Label();
+			this.label16 = new System.Windows.Forms.Label();
 			this.QTrinomial = new System.Windows.Forms.Panel();
 			this.BEquation = new System.Windows.Forms.Panel();
+			this.label118 = new System.Windows.Forms.Label();
+			this.textBox59 = new System.Windows.Forms.TextBox();
+			this.label129 = new System.Windows.Forms.Label();
+			this.label130 = new System.Windows.Forms.Label();
+			this.pictureBox54 = new System.Windows.Forms.PictureBox();
+			this.textBox58 = new System.Windows.Forms.TextBox();
+			this.label131 = new System.Windows.Forms.Label();
+			this.label132 = new System.Windows.Forms.Label();
+			this.pictureBox53 = new System.Windows.Forms.PictureBox();
+			this.textBox57 = new System.Windows.Forms.TextBox();
+			this.label133 = new System.Windows.Forms.Label();
+			this.label134 = new System.Windows.Forms.Label();
+			this.button37 = new System.Windows.Forms.Button();
+			this.label127 = new System.Windows.Forms.Label();
+			this.label122 = new System.Windows.Forms.Label();
+			this.textBox55 = new System.Windows.Forms.TextBox();
+			this.label123 = new System.Windows.Forms.Label();
+			this.label124 = new System.Windows.Forms.Label();
+			this.label125 = new System.Windows.Forms.Label();
+			this.textBox56 = new System.Windows.Forms.TextBox();
+			this.label119 = new System.Windows.Forms.Label();
+			this.label128 = new System.Windows.Forms.Label();
+			this.label135 = new System.Windows.Forms.Label();
+			this.textBox32 = new System.Windows.Forms.TextBox();
+			this.label120 = new System.Windows.Forms.Label();
+			this.label121 = new System.Windows.Forms.Label();
+			this.label126 = new System.Windows.Forms.Label();
+			this.textBox60 = new System.Windows.Forms.TextBox();
+			this.label136 = new System.Windows.Forms.Label();
 			this.Temperature = new System.Windows.Forms.Panel();
 			this.label25 = new System.Windows.Forms.Label();
 			this.tCel = new System.Windows.Forms.TextBox();
@@ -137,7 +239,51 @@ namespace CoolCalc
 			this.tHex = new System.Windows.Forms.TextBox();
 			this.button10 = new System.Windows.Forms.Button();
 			this.ArithmProgr = new System.Windows.Forms.Panel();
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.label91 = new System.Windows.Forms.Label();
+			this.label92 = new System.Windows.Forms.Label();
+			this.label93 = new System.Windows.Forms.Label();
+			this.button27 = new System.Windows.Forms.Button();
+			this.label48 = new System.Windows.Forms.Label();
+			this.textBoxA1 = new System.Windows.Forms.TextBox();
+			this.textBox46 = new System.Windows.Forms.TextBox();
+			this.label50 = new System.Windows.Forms.Label();
+			this.textBoxD = new System.Windows.Forms.TextBox();
+			this.label51 = new System.Windows.Forms.Label();
+			this.textBox13 = new System.Windows.Forms.TextBox();
+			this.button13 = new System.Windows.Forms.Button();
+			this.textBoxAn = new System.Windows.Forms.TextBox();
+			this.label52 = new System.Windows.Forms.Label();
+			this.textBoxS = new System.Windows.Forms.TextBox();
+			this.button14 = new System.Windows.Forms.Button();
+			this.textBoxSn = new System.Windows.Forms.TextBox();
+			this.label59 = new System.Windows.Forms.Label();
+			this.textBox19 = new System.Windows.Forms.TextBox();
+			this.button18 = new System.Windows.Forms.Button();
+			this.textBox20 = new System.Windows.Forms.TextBox();
+			this.button16 = new System.Windows.Forms.Button();
+			this.pictureBox47 = new System.Windows.Forms.PictureBox();
 			this.GeomProgr = new System.Windows.Forms.Panel();
+			this.panel2 = new System.Windows.Forms.Panel();
+			this.label49 = new System.Windows.Forms.Label();
+			this.label98 = new System.Windows.Forms.Label();
+			this.label104 = new System.Windows.Forms.Label();
+			this.button28 = new System.Windows.Forms.Button();
+			this.label79 = new System.Windows.Forms.Label();
+			this.textBox45 = new System.Windows.Forms.TextBox();
+			this.textBox47 = new System.Windows.Forms.TextBox();
+			this.label81 = new System.Windows.Forms.Label();
+			this.textBox44 = new System.Windows.Forms.TextBox();
+			this.label78 = new System.Windows.Forms.Label();
+			this.textBox43 = new System.Windows.Forms.TextBox();
+			this.button26 = new System.Windows.Forms.Button();
+			this.textBox42 = new System.Windows.Forms.TextBox();
+			this.label77 = new System.Windows.Forms.Label();
+			this.textBox41 = new System.Windows.Forms.TextBox();
+			this.button25 = new System.Windows.Forms.Button();
+			this.textBox40 = new System.Windows.Forms.TextBox();
+			this.button24 = new System.Windows.Forms.Button();
+			this.pictureBox48 = new System.Windows.Forms.PictureBox();
 			this.LinearFunction = new System.Windows.Forms.Panel();
 			this.InverseProportionality = new System.Windows.Forms.Panel();
 			this.LinearIneq = new System.Windows.Forms.Panel();
@@ -158,6 +304,54 @@ namespace CoolCalc
 			this.Colors = new System.Windows.Forms.Panel();
 			this.colorSelector1 = new LANVATO.Windows.Forms.ColorSelector();
 			this.button23 = new System.Windows.Forms.Button();
+			this.panel3 = new System.Windows.Forms.Panel();
+			this.label116 = new System.Windows.Forms.Label();
+			this.label117 = new System.Windows.Forms.Label();
+			this.pictureBox51 = new System.Windows.Forms.PictureBox();
+			this.button34 = new System.Windows.Forms.Button();
+			this.ArithmAdditional = new System.Windows.Forms.Panel();
+			this.label53 = new System.Windows.Forms.Label();
+			this.textBox18 = new System.Windows.Forms.TextBox();
+			this.textBox48 = new System.Windows.Forms.TextBox();
+			this.label54 = new System.Windows.Forms.Label();
+			this.textBox15 = new System.Windows.Forms.TextBox();
+			this.label56 = new System.Windows.Forms.Label();
+			this.textBox16 = new System.Windows.Forms.TextBox();
+			this.label57 = new System.Windows.Forms.Label();
+			this.textBox17 = new System.Windows.Forms.TextBox();
+			this.button15 = new System.Windows.Forms.Button();
+			this.textBox14 = new System.Windows.Forms.TextBox();
+			this.label58 = new System.Windows.Forms.Label();
+			this.label60 = new System.Windows.Forms.Label();
+			this.textBox24 = new System.Windows.Forms.TextBox();
+			this.textBox21 = new System.Windows.Forms.TextBox();
+			this.label61 = new System.Windows.Forms.Label();
+			this.textBox25 = new System.Windows.Forms.TextBox();
+			this.textBox22 = new System.Windows.Forms.TextBox();
+			this.label63 = new System.Windows.Forms.Label();
+			this.textBox49 = new System.Windows.Forms.TextBox();
+			this.button19 = new System.Windows.Forms.Button();
+			this.textBox23 = new System.Windows.Forms.TextBox();
+			this.label64 = new System.Windows.Forms.Label();
+			this.textBox26 = new System.Windows.Forms.TextBox();
+			this.pictureBox37 = new System.Windows.Forms.PictureBox();
+			this.button17 = new System.Windows.Forms.Button();
+			this.GeomPrAdd = new System.Windows.Forms.Panel();
+			this.label65 = new System.Windows.Forms.Label();
+			this.textBox37 = new System.Windows.Forms.TextBox();
+			this.textBox50 = new System.Windows.Forms.TextBox();
+			this.label67 = new System.Windows.Forms.Label();
+			this.textBox36 = new System.Windows.Forms.TextBox();
+			this.label69 = new System.Windows.Forms.Label();
+			this.textBox35 = new System.Windows.Forms.TextBox();
+			this.label70 = new System.Windows.Forms.Label();
+			this.textBox34 = new System.Windows.Forms.TextBox();
+			this.button21 = new System.Windows.Forms.Button();
+			this.textBox29 = new System.Windows.Forms.TextBox();
+			this.label72 = new System.Windows.Forms.Label();
+			this.button20 = new System.Windows.Forms.Button();
+			this.textBox27 = new System.Windows.Forms.TextBox();
+			this.button22 = new System.Windows.Forms.Button();
 			this.Calculator.SuspendLayout();
 			this.CalcDegr.SuspendLayout();
 			this.VDecimal.SuspendLayout();
@@ -168,7 +362,9 @@ namespace CoolCalc
 			this.Temperature.SuspendLayout();
 			this.Binary.SuspendLayout();
 			this.ArithmProgr.SuspendLayout();
+			this.panel1.SuspendLayout();
 			this.GeomProgr.SuspendLayout();
+			this.panel2.SuspendLayout();
 			this.LinearFunction.SuspendLayout();
 			this.InverseProportionality.SuspendLayout();
 			this.LinearIneq.SuspendLayout();
@@ -178,6 +374,9 @@ namespace CoolCalc
 			this.Graph.SuspendLayout();
 			this.panelInfo.SuspendLayout();
 			this.Colors.SuspendLayout();
+			this.panel3.SuspendLayout();
+			this.ArithmAdditional.SuspendLayout();
+			this.GeomPrAdd.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// mainMenu1
@@ -835,18 +1034,529 @@ namespace CoolCalc
 			// 
 			// VDecimal
 			// 
+			this.VDecimal.Controls.Add(this.vulgarDecimalBox1);
+			this.VDecimal.Controls.Add(this.button1);
+			this.VDecimal.Controls.Add(this.button2);
+			this.VDecimal.Controls.Add(this.button3);
+			this.VDecimal.Controls.Add(this.button4);
+			this.VDecimal.Controls.Add(this.vulgarDecimalBox2);
+			this.VDecimal.Controls.Add(this.pictureBox10);
+			this.VDecimal.Controls.Add(this.vulgarDecimalBox3);
+			this.VDecimal.Controls.Add(this.vulgarDecimalBox5);
+			this.VDecimal.Controls.Add(this.button36);
+			this.VDecimal.Controls.Add(this.mixedNumberBox2);
+			this.VDecimal.Controls.Add(this.mixedNumberBox1);
+			this.VDecimal.Controls.Add(this.button35);
+			this.VDecimal.Controls.Add(this.vulgarDecimalBox4);
 			this.VDecimal.Location = new System.Drawing.Point(0, 0);
 			this.VDecimal.Size = new System.Drawing.Size(360, 480);
 			// 
+			// vulgarDecimalBox1
+			// 
+			this.vulgarDecimalBox1.Location = new System.Drawing.Point(20, 20);
+			this.vulgarDecimalBox1.Size = new System.Drawing.Size(40, 48);
+			// 
+			// button1
+			// 
+			this.button1.Location = new System.Drawing.Point(75, 16);
+			this.button1.Size = new System.Drawing.Size(30, 23);
+			this.button1.Text = "+";
+			this.button1.Click += new System.EventHandler(this.button1_Click_2);
+			// 
+			// button2
+			// 
+			this.button2.Location = new System.Drawing.Point(110, 16);
+			this.button2.Size = new System.Drawing.Size(30, 23);
+			this.button2.Text = "-";
+			this.button2.Click += new System.EventHandler(this.button2_Click_1);
+			// 
+			// button3
+			// 
+			this.button3.Location = new System.Drawing.Point(75, 46);
+			this.button3.Size = new System.Drawing.Size(30, 23);
+			this.button3.Text = "*";
+			this.button3.Click += new System.EventHandler(this.button3_Click);
+			// 
+			// button4
+			// 
+			this.button4.Location = new System.Drawing.Point(110, 46);
+			this.button4.Size = new System.Drawing.Size(30, 23);
+			this.button4.Text = "/";
+			this.button4.Click += new System.EventHandler(this.button4_Click);
+			// 
+			// vulgarDecimalBox2
+			// 
+			this.vulgarDecimalBox2.Location = new System.Drawing.Point(155, 20);
+			this.vulgarDecimalBox2.Size = new System.Drawing.Size(40, 48);
+			// 
+			// pictureBox10
+			// 
+			this.pictureBox10.BackColor = System.Drawing.Color.Black;
+			this.pictureBox10.Location = new System.Drawing.Point(210, 43);
+			this.pictureBox10.Size = new System.Drawing.Size(8, 2);
+			this.pictureBox10.Visible = false;
+			// 
+			// vulgarDecimalBox3
+			// 
+			this.vulgarDecimalBox3.Location = new System.Drawing.Point(225, 20);
+			this.vulgarDecimalBox3.Size = new System.Drawing.Size(40, 48);
+			// 
+			// vulgarDecimalBox5
+			// 
+			this.vulgarDecimalBox5.Location = new System.Drawing.Point(20, 110);
+			this.vulgarDecimalBox5.Size = new System.Drawing.Size(40, 48);
+			// 
+			// button36
+			// 
+			this.button36.Location = new System.Drawing.Point(75, 122);
+			this.button36.Size = new System.Drawing.Size(40, 23);
+			this.button36.Text = "→";
+			this.button36.Click += new System.EventHandler(this.button36_Click);
+			// 
+			// mixedNumberBox2
+			// 
+			this.mixedNumberBox2.Location = new System.Drawing.Point(130, 110);
+			this.mixedNumberBox2.Size = new System.Drawing.Size(75, 48);
+			// 
+			// mixedNumberBox1
+			// 
+			this.mixedNumberBox1.Location = new System.Drawing.Point(20, 190);
+			this.mixedNumberBox1.Size = new System.Drawing.Size(75, 48);
+			// 
+			// button35
+			// 
+			this.button35.Location = new System.Drawing.Point(110, 202);
+			this.button35.Size = new System.Drawing.Size(40, 23);
+			this.button35.Text = "→";
+			this.button35.Click += new System.EventHandler(this.button35_Click);
+			// 
+			// vulgarDecimalBox4
+			// 
+			this.vulgarDecimalBox4.Location = new System.Drawing.Point(165, 190);
+			this.vulgarDecimalBox4.Size = new System.Drawing.Size(40, 48);
+			// 
 			// Equation
 			// 
+			this.Equation.Controls.Add(this.label23);
+			this.Equation.Controls.Add(this.ttA);
+			this.Equation.Controls.Add(this.label22);
+			this.Equation.Controls.Add(this.pictureBox31);
+			this.Equation.Controls.Add(this.ttB);
+			this.Equation.Controls.Add(this.label20);
+			this.Equation.Controls.Add(this.ttC);
+			this.Equation.Controls.Add(this.button8);
+			this.Equation.Controls.Add(this.label24);
+			this.Equation.Controls.Add(this.tR);
+			this.Equation.Controls.Add(this.label33);
+			this.Equation.Controls.Add(this.pictureBox23);
+			this.Equation.Controls.Add(this.pictureBox24);
+			this.Equation.Controls.Add(this.tkx1);
+			this.Equation.Controls.Add(this.label34);
+			this.Equation.Controls.Add(this.pictureBox32);
+			this.Equation.Controls.Add(this.tky1);
+			this.Equation.Controls.Add(this.label36);
+			this.Equation.Controls.Add(this.tkc1);
+			this.Equation.Controls.Add(this.tkx2);
+			this.Equation.Controls.Add(this.label38);
+			this.Equation.Controls.Add(this.pictureBox33);
+			this.Equation.Controls.Add(this.tky2);
+			this.Equation.Controls.Add(this.label40);
+			this.Equation.Controls.Add(this.tkc2);
+			this.Equation.Controls.Add(this.button11);
+			this.Equation.Controls.Add(this.label37);
+			this.Equation.Controls.Add(this.label41);
+			this.Equation.Controls.Add(this.label42);
+			this.Equation.Controls.Add(this.xRes);
+			this.Equation.Controls.Add(this.label43);
+			this.Equation.Controls.Add(this.label44);
+			this.Equation.Controls.Add(this.yRes);
 			this.Equation.Location = new System.Drawing.Point(0, 0);
 			this.Equation.Size = new System.Drawing.Size(360, 480);
 			// 
+			// label23
+			// 
+			this.label23.Location = new System.Drawing.Point(10, 8);
+			this.label23.Size = new System.Drawing.Size(300, 20);
+			this.label23.Text = "Линейное уравнение ax + b = c";
+			// 
+			// ttA
+			// 
+			this.ttA.Location = new System.Drawing.Point(10, 30);
+			this.ttA.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label22
+			// 
+			this.label22.Location = new System.Drawing.Point(52, 33);
+			this.label22.Size = new System.Drawing.Size(12, 20);
+			this.label22.Text = "x";
+			// 
+			// pictureBox31
+			// 
+			this.pictureBox31.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox31.Image = Res.Resource1.mn1;
+			this.pictureBox31.Location = new System.Drawing.Point(66, 32);
+			this.pictureBox31.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox31.Click += new System.EventHandler(this.pictureBox31_Click);
+			// 
+			// ttB
+			// 
+			this.ttB.Location = new System.Drawing.Point(86, 30);
+			this.ttB.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label20
+			// 
+			this.label20.Location = new System.Drawing.Point(130, 33);
+			this.label20.Size = new System.Drawing.Size(14, 20);
+			this.label20.Text = "=";
+			// 
+			// ttC
+			// 
+			this.ttC.Location = new System.Drawing.Point(146, 30);
+			this.ttC.Size = new System.Drawing.Size(40, 20);
+			// 
+			// button8
+			// 
+			this.button8.Location = new System.Drawing.Point(260, 29);
+			this.button8.Size = new System.Drawing.Size(80, 23);
+			this.button8.Text = "Решить";
+			this.button8.Click += new System.EventHandler(this.button8_Click);
+			// 
+			// label24
+			// 
+			this.label24.Location = new System.Drawing.Point(10, 63);
+			this.label24.Size = new System.Drawing.Size(30, 20);
+			this.label24.Text = "x =";
+			// 
+			// tR
+			// 
+			this.tR.Location = new System.Drawing.Point(44, 60);
+			this.tR.Size = new System.Drawing.Size(140, 20);
+			// 
+			// label33
+			// 
+			this.label33.Location = new System.Drawing.Point(10, 100);
+			this.label33.Size = new System.Drawing.Size(300, 20);
+			this.label33.Text = "Система двух линейных уравнений";
+			// 
+			// pictureBox23
+			// 
+			this.pictureBox23.BackColor = System.Drawing.Color.Black;
+			this.pictureBox23.Location = new System.Drawing.Point(10, 125);
+			this.pictureBox23.Size = new System.Drawing.Size(2, 26);
+			// 
+			// pictureBox24
+			// 
+			this.pictureBox24.BackColor = System.Drawing.Color.Black;
+			this.pictureBox24.Location = new System.Drawing.Point(10, 153);
+			this.pictureBox24.Size = new System.Drawing.Size(2, 26);
+			// 
+			// tkx1
+			// 
+			this.tkx1.Location = new System.Drawing.Point(20, 125);
+			this.tkx1.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label34
+			// 
+			this.label34.Location = new System.Drawing.Point(62, 128);
+			this.label34.Size = new System.Drawing.Size(12, 20);
+			this.label34.Text = "x";
+			// 
+			// pictureBox32
+			// 
+			this.pictureBox32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox32.Image = Res.Resource1.mn1;
+			this.pictureBox32.Location = new System.Drawing.Point(76, 127);
+			this.pictureBox32.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox32.Click += new System.EventHandler(this.pictureBox32_Click);
+			// 
+			// tky1
+			// 
+			this.tky1.Location = new System.Drawing.Point(96, 125);
+			this.tky1.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label36
+			// 
+			this.label36.Location = new System.Drawing.Point(140, 128);
+			this.label36.Size = new System.Drawing.Size(26, 20);
+			this.label36.Text = "y =";
+			// 
+			// tkc1
+			// 
+			this.tkc1.Location = new System.Drawing.Point(168, 125);
+			this.tkc1.Size = new System.Drawing.Size(40, 20);
+			// 
+			// tkx2
+			// 
+			this.tkx2.Location = new System.Drawing.Point(20, 155);
+			this.tkx2.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label38
+			// 
+			this.label38.Location = new System.Drawing.Point(62, 158);
+			this.label38.Size = new System.Drawing.Size(12, 20);
+			this.label38.Text = "x";
+			// 
+			// pictureBox33
+			// 
+			this.pictureBox33.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox33.Image = Res.Resource1.mn1;
+			this.pictureBox33.Location = new System.Drawing.Point(76, 157);
+			this.pictureBox33.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox33.Click += new System.EventHandler(this.pictureBox33_Click);
+			// 
+			// tky2
+			// 
+			this.tky2.Location = new System.Drawing.Point(96, 155);
+			this.tky2.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label40
+			// 
+			this.label40.Location = new System.Drawing.Point(140, 158);
+			this.label40.Size = new System.Drawing.Size(26, 20);
+			this.label40.Text = "y =";
+			// 
+			// tkc2
+			// 
+			this.tkc2.Location = new System.Drawing.Point(168, 155);
+			this.tkc2.Size = new System.Drawing.Size(40, 20);
+			// 
+			// button11
+			// 
+			this.button11.Location = new System.Drawing.Point(260, 140);
+			this.button11.Size = new System.Drawing.Size(80, 23);
+			this.button11.Text = "Решить";
+			this.button11.Click += new System.EventHandler(this.button11_Click);
+			// 
+			// label37
+			// 
+			this.label37.Location = new System.Drawing.Point(10, 190);
+			this.label37.Size = new System.Drawing.Size(300, 20);
+			this.label37.Text = "Решение системы:";
+			// 
+			// label41
+			// 
+			this.label41.Location = new System.Drawing.Point(20, 215);
+			this.label41.Size = new System.Drawing.Size(10, 20);
+			this.label41.Text = "x";
+			// 
+			// label42
+			// 
+			this.label42.Location = new System.Drawing.Point(32, 215);
+			this.label42.Size = new System.Drawing.Size(14, 20);
+			this.label42.Text = "=";
+			// 
+			// xRes
+			// 
+			this.xRes.Location = new System.Drawing.Point(50, 212);
+			this.xRes.Size = new System.Drawing.Size(200, 20);
+			// 
+			// label43
+			// 
+			this.label43.Location = new System.Drawing.Point(20, 245);
+			this.label43.Size = new System.Drawing.Size(10, 20);
+			this.label43.Text = "y";
+			// 
+			// label44
+			// 
+			this.label44.Location = new System.Drawing.Point(32, 245);
+			this.label44.Size = new System.Drawing.Size(14, 20);
+			this.label44.Text = "=";
+			// 
+			// yRes
+			// 
+			this.yRes.Location = new System.Drawing.Point(50, 242);
+			this.yRes.Size = new System.Drawing.Size(200, 20);
+			// 
 			// QEquation
 			// 
+			this.QEquation.Controls.Add(this.label13);
+			this.QEquation.Controls.Add(this.tA);
+			this.QEquation.Controls.Add(this.label2);
+			this.QEquation.Controls.Add(this.pictureBox29);
+			this.QEquation.Controls.Add(this.tB);
+			this.QEquation.Controls.Add(this.label5);
+			this.QEquation.Controls.Add(this.pictureBox30);
+			this.QEquation.Controls.Add(this.tC);
+			this.QEquation.Controls.Add(this.label8);
+			this.QEquation.Controls.Add(this.button7);
+			this.QEquation.Controls.Add(this.label17);
+			this.QEquation.Controls.Add(this.label18);
+			this.QEquation.Controls.Add(this.label19);
+			this.QEquation.Controls.Add(this.tD);
+			this.QEquation.Controls.Add(this.button33);
+			this.QEquation.Controls.Add(this.label11);
+			this.QEquation.Controls.Add(this.label9);
+			this.QEquation.Controls.Add(this.label10);
+			this.QEquation.Controls.Add(this.label15);
+			this.QEquation.Controls.Add(this.tx1);
+			this.QEquation.Controls.Add(this.label4);
+			this.QEquation.Controls.Add(this.label3);
+			this.QEquation.Controls.Add(this.label45);
+			this.QEquation.Controls.Add(this.tx2);
+			this.QEquation.Controls.Add(this.label14);
+			this.QEquation.Controls.Add(this.label16);
 			this.QEquation.Location = new System.Drawing.Point(0, 0);
 			this.QEquation.Size = new System.Drawing.Size(360, 480);
+			// 
+			// label13
+			// 
+			this.label13.Location = new System.Drawing.Point(10, 8);
+			this.label13.Size = new System.Drawing.Size(300, 20);
+			this.label13.Text = "Квадратное уравнение ax² + bx + c = 0";
+			// 
+			// tA
+			// 
+			this.tA.Location = new System.Drawing.Point(10, 30);
+			this.tA.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label2
+			// 
+			this.label2.Location = new System.Drawing.Point(52, 33);
+			this.label2.Size = new System.Drawing.Size(20, 20);
+			this.label2.Text = "x²";
+			// 
+			// pictureBox29
+			// 
+			this.pictureBox29.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox29.Image = Res.Resource1.mn1;
+			this.pictureBox29.Location = new System.Drawing.Point(74, 32);
+			this.pictureBox29.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox29.Click += new System.EventHandler(this.pictureBox29_Click);
+			// 
+			// tB
+			// 
+			this.tB.Location = new System.Drawing.Point(94, 30);
+			this.tB.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label5
+			// 
+			this.label5.Location = new System.Drawing.Point(136, 33);
+			this.label5.Size = new System.Drawing.Size(12, 20);
+			this.label5.Text = "x";
+			// 
+			// pictureBox30
+			// 
+			this.pictureBox30.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox30.Image = Res.Resource1.mn1;
+			this.pictureBox30.Location = new System.Drawing.Point(150, 32);
+			this.pictureBox30.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox30.Click += new System.EventHandler(this.pictureBox30_Click);
+			// 
+			// tC
+			// 
+			this.tC.Location = new System.Drawing.Point(170, 30);
+			this.tC.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label8
+			// 
+			this.label8.Location = new System.Drawing.Point(212, 33);
+			this.label8.Size = new System.Drawing.Size(30, 20);
+			this.label8.Text = "= 0";
+			// 
+			// button7
+			// 
+			this.button7.Location = new System.Drawing.Point(260, 29);
+			this.button7.Size = new System.Drawing.Size(80, 23);
+			this.button7.Text = "Решить";
+			this.button7.Click += new System.EventHandler(this.button7_Click);
+			// 
+			// label17
+			// 
+			this.label17.Location = new System.Drawing.Point(10, 68);
+			this.label17.Size = new System.Drawing.Size(12, 20);
+			this.label17.Text = "D";
+			// 
+			// label18
+			// 
+			this.label18.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
+			this.label18.Location = new System.Drawing.Point(22, 76);
+			this.label18.Size = new System.Drawing.Size(10, 12);
+			this.label18.Text = "1";
+			this.label18.Visible = false;
+			// 
+			// label19
+			// 
+			this.label19.Location = new System.Drawing.Point(32, 68);
+			this.label19.Size = new System.Drawing.Size(14, 20);
+			this.label19.Text = "=";
+			// 
+			// tD
+			// 
+			this.tD.Location = new System.Drawing.Point(48, 65);
+			this.tD.Size = new System.Drawing.Size(100, 20);
+			// 
+			// button33
+			// 
+			this.button33.Location = new System.Drawing.Point(220, 64);
+			this.button33.Size = new System.Drawing.Size(120, 23);
+			this.button33.Text = "Теорема Виета";
+			this.button33.Click += new System.EventHandler(this.button33_Click);
+			// 
+			// label11
+			// 
+			this.label11.Location = new System.Drawing.Point(10, 103);
+			this.label11.Size = new System.Drawing.Size(55, 20);
+			this.label11.Text = "Корни:";
+			// 
+			// label9
+			// 
+			this.label9.Location = new System.Drawing.Point(70, 103);
+			this.label9.Size = new System.Drawing.Size(10, 20);
+			this.label9.Text = "x";
+			// 
+			// label10
+			// 
+			this.label10.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
+			this.label10.Location = new System.Drawing.Point(80, 111);
+			this.label10.Size = new System.Drawing.Size(10, 12);
+			this.label10.Text = "1";
+			// 
+			// label15
+			// 
+			this.label15.Location = new System.Drawing.Point(90, 103);
+			this.label15.Size = new System.Drawing.Size(14, 20);
+			this.label15.Text = "=";
+			// 
+			// tx1
+			// 
+			this.tx1.Location = new System.Drawing.Point(106, 100);
+			this.tx1.Size = new System.Drawing.Size(150, 20);
+			// 
+			// label4
+			// 
+			this.label4.Location = new System.Drawing.Point(70, 133);
+			this.label4.Size = new System.Drawing.Size(10, 20);
+			this.label4.Text = "x";
+			// 
+			// label3
+			// 
+			this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
+			this.label3.Location = new System.Drawing.Point(80, 141);
+			this.label3.Size = new System.Drawing.Size(10, 12);
+			this.label3.Text = "2";
+			// 
+			// label45
+			// 
+			this.label45.Location = new System.Drawing.Point(90, 133);
+			this.label45.Size = new System.Drawing.Size(14, 20);
+			this.label45.Text = "=";
+			// 
+			// tx2
+			// 
+			this.tx2.Location = new System.Drawing.Point(106, 130);
+			this.tx2.Size = new System.Drawing.Size(150, 20);
+			// 
+			// label14
+			// 
+			this.label14.Location = new System.Drawing.Point(10, 165);
+			this.label14.Size = new System.Drawing.Size(340, 60);
+			this.label14.Text = "";
+			// 
+			// label16
+			// 
+			this.label16.Location = new System.Drawing.Point(10, 230);
+			this.label16.Size = new System.Drawing.Size(340, 75);
+			this.label16.Text = "";
 			// 
 			// QTrinomial
 			// 
@@ -855,8 +1565,214 @@ namespace CoolCalc
 			// 
 			// BEquation
 			// 
+			this.BEquation.Controls.Add(this.label118);
+			this.BEquation.Controls.Add(this.textBox59);
+			this.BEquation.Controls.Add(this.label129);
+			this.BEquation.Controls.Add(this.label130);
+			this.BEquation.Controls.Add(this.pictureBox54);
+			this.BEquation.Controls.Add(this.textBox58);
+			this.BEquation.Controls.Add(this.label131);
+			this.BEquation.Controls.Add(this.label132);
+			this.BEquation.Controls.Add(this.pictureBox53);
+			this.BEquation.Controls.Add(this.textBox57);
+			this.BEquation.Controls.Add(this.label133);
+			this.BEquation.Controls.Add(this.label134);
+			this.BEquation.Controls.Add(this.button37);
+			this.BEquation.Controls.Add(this.label127);
+			this.BEquation.Controls.Add(this.label122);
+			this.BEquation.Controls.Add(this.textBox55);
+			this.BEquation.Controls.Add(this.label123);
+			this.BEquation.Controls.Add(this.label124);
+			this.BEquation.Controls.Add(this.label125);
+			this.BEquation.Controls.Add(this.textBox56);
+			this.BEquation.Controls.Add(this.label119);
+			this.BEquation.Controls.Add(this.label128);
+			this.BEquation.Controls.Add(this.label135);
+			this.BEquation.Controls.Add(this.textBox32);
+			this.BEquation.Controls.Add(this.label120);
+			this.BEquation.Controls.Add(this.label121);
+			this.BEquation.Controls.Add(this.label126);
+			this.BEquation.Controls.Add(this.textBox60);
+			this.BEquation.Controls.Add(this.label136);
 			this.BEquation.Location = new System.Drawing.Point(0, 0);
 			this.BEquation.Size = new System.Drawing.Size(360, 480);
+			// 
+			// label118
+			// 
+			this.label118.Location = new System.Drawing.Point(10, 8);
+			this.label118.Size = new System.Drawing.Size(300, 20);
+			this.label118.Text = "Биквадратное уравнение ax⁴ + bx² + c = 0";
+			// 
+			// textBox59
+			// 
+			this.textBox59.Location = new System.Drawing.Point(10, 30);
+			this.textBox59.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label129
+			// 
+			this.label129.Location = new System.Drawing.Point(52, 33);
+			this.label129.Size = new System.Drawing.Size(10, 20);
+			this.label129.Text = "x";
+			// 
+			// label130
+			// 
+			this.label130.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
+			this.label130.Location = new System.Drawing.Point(62, 28);
+			this.label130.Size = new System.Drawing.Size(10, 12);
+			this.label130.Text = "4";
+			// 
+			// pictureBox54
+			// 
+			this.pictureBox54.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox54.Image = Res.Resource1.mn1;
+			this.pictureBox54.Location = new System.Drawing.Point(74, 32);
+			this.pictureBox54.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox54.Click += new System.EventHandler(this.pictureBox54_Click);
+			// 
+			// textBox58
+			// 
+			this.textBox58.Location = new System.Drawing.Point(94, 30);
+			this.textBox58.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label131
+			// 
+			this.label131.Location = new System.Drawing.Point(136, 33);
+			this.label131.Size = new System.Drawing.Size(10, 20);
+			this.label131.Text = "x";
+			// 
+			// label132
+			// 
+			this.label132.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
+			this.label132.Location = new System.Drawing.Point(146, 28);
+			this.label132.Size = new System.Drawing.Size(10, 12);
+			this.label132.Text = "2";
+			// 
+			// pictureBox53
+			// 
+			this.pictureBox53.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox53.Image = Res.Resource1.mn1;
+			this.pictureBox53.Location = new System.Drawing.Point(158, 32);
+			this.pictureBox53.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox53.Click += new System.EventHandler(this.pictureBox53_Click);
+			// 
+			// textBox57
+			// 
+			this.textBox57.Location = new System.Drawing.Point(178, 30);
+			this.textBox57.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label133
+			// 
+			this.label133.Location = new System.Drawing.Point(222, 33);
+			this.label133.Size = new System.Drawing.Size(14, 20);
+			this.label133.Text = "=";
+			// 
+			// label134
+			// 
+			this.label134.Location = new System.Drawing.Point(236, 33);
+			this.label134.Size = new System.Drawing.Size(12, 20);
+			this.label134.Text = "0";
+			// 
+			// button37
+			// 
+			this.button37.Location = new System.Drawing.Point(260, 29);
+			this.button37.Size = new System.Drawing.Size(80, 23);
+			this.button37.Text = "Решить";
+			this.button37.Click += new System.EventHandler(this.button37_Click);
+			// 
+			// label127
+			// 
+			this.label127.Location = new System.Drawing.Point(10, 70);
+			this.label127.Size = new System.Drawing.Size(100, 20);
+			this.label127.Text = "Корни:";
+			// 
+			// label122
+			// 
+			this.label122.Location = new System.Drawing.Point(20, 98);
+			this.label122.Size = new System.Drawing.Size(40, 20);
+			this.label122.Text = "x1 =";
+			// 
+			// textBox55
+			// 
+			this.textBox55.Location = new System.Drawing.Point(64, 95);
+			this.textBox55.Size = new System.Drawing.Size(150, 20);
+			// 
+			// label123
+			// 
+			this.label123.Location = new System.Drawing.Point(20, 125);
+			this.label123.Size = new System.Drawing.Size(10, 20);
+			this.label123.Text = "x";
+			// 
+			// label124
+			// 
+			this.label124.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
+			this.label124.Location = new System.Drawing.Point(30, 133);
+			this.label124.Size = new System.Drawing.Size(10, 12);
+			this.label124.Text = "2";
+			// 
+			// label125
+			// 
+			this.label125.Location = new System.Drawing.Point(42, 125);
+			this.label125.Size = new System.Drawing.Size(14, 20);
+			this.label125.Text = "=";
+			// 
+			// textBox56
+			// 
+			this.textBox56.Location = new System.Drawing.Point(64, 122);
+			this.textBox56.Size = new System.Drawing.Size(150, 20);
+			// 
+			// label119
+			// 
+			this.label119.Location = new System.Drawing.Point(20, 152);
+			this.label119.Size = new System.Drawing.Size(10, 20);
+			this.label119.Text = "x";
+			// 
+			// label128
+			// 
+			this.label128.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
+			this.label128.Location = new System.Drawing.Point(30, 160);
+			this.label128.Size = new System.Drawing.Size(10, 12);
+			this.label128.Text = "3";
+			// 
+			// label135
+			// 
+			this.label135.Location = new System.Drawing.Point(42, 152);
+			this.label135.Size = new System.Drawing.Size(14, 20);
+			this.label135.Text = "=";
+			// 
+			// textBox32
+			// 
+			this.textBox32.Location = new System.Drawing.Point(64, 149);
+			this.textBox32.Size = new System.Drawing.Size(150, 20);
+			// 
+			// label120
+			// 
+			this.label120.Location = new System.Drawing.Point(20, 179);
+			this.label120.Size = new System.Drawing.Size(10, 20);
+			this.label120.Text = "x";
+			// 
+			// label121
+			// 
+			this.label121.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
+			this.label121.Location = new System.Drawing.Point(30, 187);
+			this.label121.Size = new System.Drawing.Size(10, 12);
+			this.label121.Text = "4";
+			// 
+			// label126
+			// 
+			this.label126.Location = new System.Drawing.Point(42, 179);
+			this.label126.Size = new System.Drawing.Size(14, 20);
+			this.label126.Text = "=";
+			// 
+			// textBox60
+			// 
+			this.textBox60.Location = new System.Drawing.Point(64, 176);
+			this.textBox60.Size = new System.Drawing.Size(150, 20);
+			// 
+			// label136
+			// 
+			this.label136.Location = new System.Drawing.Point(10, 210);
+			this.label136.Size = new System.Drawing.Size(340, 60);
+			this.label136.Text = "";
 			// 
 			// Temperature
 			// 
@@ -1105,13 +2021,320 @@ namespace CoolCalc
 			// 
 			// ArithmProgr
 			// 
+			this.ArithmProgr.Controls.Add(this.panel1);
+			this.ArithmProgr.Controls.Add(this.label48);
+			this.ArithmProgr.Controls.Add(this.textBoxA1);
+			this.ArithmProgr.Controls.Add(this.textBox46);
+			this.ArithmProgr.Controls.Add(this.label50);
+			this.ArithmProgr.Controls.Add(this.textBoxD);
+			this.ArithmProgr.Controls.Add(this.label51);
+			this.ArithmProgr.Controls.Add(this.textBox13);
+			this.ArithmProgr.Controls.Add(this.button13);
+			this.ArithmProgr.Controls.Add(this.textBoxAn);
+			this.ArithmProgr.Controls.Add(this.label52);
+			this.ArithmProgr.Controls.Add(this.textBoxS);
+			this.ArithmProgr.Controls.Add(this.button14);
+			this.ArithmProgr.Controls.Add(this.textBoxSn);
+			this.ArithmProgr.Controls.Add(this.label59);
+			this.ArithmProgr.Controls.Add(this.textBox19);
+			this.ArithmProgr.Controls.Add(this.button18);
+			this.ArithmProgr.Controls.Add(this.textBox20);
+			this.ArithmProgr.Controls.Add(this.button16);
+			this.ArithmProgr.Controls.Add(this.pictureBox47);
 			this.ArithmProgr.Location = new System.Drawing.Point(0, 0);
 			this.ArithmProgr.Size = new System.Drawing.Size(360, 480);
 			// 
+			// panel1
+			// 
+			this.panel1.Controls.Add(this.label91);
+			this.panel1.Controls.Add(this.label92);
+			this.panel1.Controls.Add(this.label93);
+			this.panel1.Controls.Add(this.button27);
+			this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.panel1.Location = new System.Drawing.Point(10, 205);
+			this.panel1.Size = new System.Drawing.Size(340, 130);
+			this.panel1.Visible = false;
+			// 
+			// label91
+			// 
+			this.label91.Location = new System.Drawing.Point(10, 10);
+			this.label91.Size = new System.Drawing.Size(320, 20);
+			this.label91.Text = "aₙ = a₁ + d(n - 1)";
+			// 
+			// label92
+			// 
+			this.label92.Location = new System.Drawing.Point(10, 35);
+			this.label92.Size = new System.Drawing.Size(320, 20);
+			this.label92.Text = "Sₙ = (a₁ + aₙ)·n / 2";
+			// 
+			// label93
+			// 
+			this.label93.Location = new System.Drawing.Point(10, 60);
+			this.label93.Size = new System.Drawing.Size(320, 20);
+			this.label93.Text = "Sₙ = (2a₁ + d(n - 1))·n / 2";
+			// 
+			// button27
+			// 
+			this.button27.Location = new System.Drawing.Point(250, 95);
+			this.button27.Size = new System.Drawing.Size(80, 23);
+			this.button27.Text = "Закрыть";
+			this.button27.Click += new System.EventHandler(this.button27_Click);
+			// 
+			// label48
+			// 
+			this.label48.Location = new System.Drawing.Point(10, 13);
+			this.label48.Size = new System.Drawing.Size(120, 20);
+			this.label48.Text = "Член и его номер:";
+			// 
+			// textBoxA1
+			// 
+			this.textBoxA1.Location = new System.Drawing.Point(130, 10);
+			this.textBoxA1.Size = new System.Drawing.Size(70, 20);
+			// 
+			// textBox46
+			// 
+			this.textBox46.Location = new System.Drawing.Point(205, 10);
+			this.textBox46.Size = new System.Drawing.Size(30, 20);
+			this.textBox46.Text = "1";
+			// 
+			// label50
+			// 
+			this.label50.Location = new System.Drawing.Point(10, 43);
+			this.label50.Size = new System.Drawing.Size(120, 20);
+			this.label50.Text = "Разность d:";
+			// 
+			// textBoxD
+			// 
+			this.textBoxD.Location = new System.Drawing.Point(130, 40);
+			this.textBoxD.Size = new System.Drawing.Size(70, 20);
+			// 
+			// label51
+			// 
+			this.label51.Location = new System.Drawing.Point(10, 73);
+			this.label51.Size = new System.Drawing.Size(120, 20);
+			this.label51.Text = "Член с номером:";
+			// 
+			// textBox13
+			// 
+			this.textBox13.Location = new System.Drawing.Point(130, 70);
+			this.textBox13.Size = new System.Drawing.Size(40, 20);
+			// 
+			// button13
+			// 
+			this.button13.Location = new System.Drawing.Point(175, 69);
+			this.button13.Size = new System.Drawing.Size(50, 23);
+			this.button13.Text = "aₙ";
+			this.button13.Click += new System.EventHandler(this.button13_Click);
+			// 
+			// textBoxAn
+			// 
+			this.textBoxAn.Location = new System.Drawing.Point(230, 70);
+			this.textBoxAn.Size = new System.Drawing.Size(110, 20);
+			// 
+			// label52
+			// 
+			this.label52.Location = new System.Drawing.Point(10, 103);
+			this.label52.Size = new System.Drawing.Size(120, 20);
+			this.label52.Text = "Сумма первых:";
+			// 
+			// textBoxS
+			// 
+			this.textBoxS.Location = new System.Drawing.Point(130, 100);
+			this.textBoxS.Size = new System.Drawing.Size(40, 20);
+			// 
+			// button14
+			// 
+			this.button14.Location = new System.Drawing.Point(175, 99);
+			this.button14.Size = new System.Drawing.Size(50, 23);
+			this.button14.Text = "Sₙ";
+			this.button14.Click += new System.EventHandler(this.button14_Click);
+			// 
+			// textBoxSn
+			// 
+			this.textBoxSn.Location = new System.Drawing.Point(230, 100);
+			this.textBoxSn.Size = new System.Drawing.Size(110, 20);
+			// 
+			// label59
+			// 
+			this.label59.Location = new System.Drawing.Point(10, 133);
+			this.label59.Size = new System.Drawing.Size(120, 20);
+			this.label59.Text = "Номер члена:";
+			// 
+			// textBox19
+			// 
+			this.textBox19.Location = new System.Drawing.Point(130, 130);
+			this.textBox19.Size = new System.Drawing.Size(40, 20);
+			// 
+			// button18
+			// 
+			this.button18.Location = new System.Drawing.Point(175, 129);
+			this.button18.Size = new System.Drawing.Size(50, 23);
+			this.button18.Text = "n";
+			this.button18.Click += new System.EventHandler(this.button18_Click);
+			// 
+			// textBox20
+			// 
+			this.textBox20.Location = new System.Drawing.Point(230, 130);
+			this.textBox20.Size = new System.Drawing.Size(110, 20);
+			// 
+			// button16
+			// 
+			this.button16.Location = new System.Drawing.Point(10, 170);
+			this.button16.Size = new System.Drawing.Size(120, 25);
+			this.button16.Text = "Ещё задачи";
+			this.button16.Click += new System.EventHandler(this.button16_Click);
+			// 
+			// pictureBox47
+			// 
+			this.pictureBox47.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox47.Location = new System.Drawing.Point(326, 172);
+			this.pictureBox47.Size = new System.Drawing.Size(20, 20);
+			this.pictureBox47.Click += new System.EventHandler(this.pictureBox47_Click);
+			// 
 			// GeomProgr
 			// 
+			this.GeomProgr.Controls.Add(this.panel2);
+			this.GeomProgr.Controls.Add(this.label79);
+			this.GeomProgr.Controls.Add(this.textBox45);
+			this.GeomProgr.Controls.Add(this.textBox47);
+			this.GeomProgr.Controls.Add(this.label81);
+			this.GeomProgr.Controls.Add(this.textBox44);
+			this.GeomProgr.Controls.Add(this.label78);
+			this.GeomProgr.Controls.Add(this.textBox43);
+			this.GeomProgr.Controls.Add(this.button26);
+			this.GeomProgr.Controls.Add(this.textBox42);
+			this.GeomProgr.Controls.Add(this.label77);
+			this.GeomProgr.Controls.Add(this.textBox41);
+			this.GeomProgr.Controls.Add(this.button25);
+			this.GeomProgr.Controls.Add(this.textBox40);
+			this.GeomProgr.Controls.Add(this.button24);
+			this.GeomProgr.Controls.Add(this.pictureBox48);
 			this.GeomProgr.Location = new System.Drawing.Point(0, 0);
 			this.GeomProgr.Size = new System.Drawing.Size(360, 480);
+			// 
+			// panel2
+			// 
+			this.panel2.Controls.Add(this.label49);
+			this.panel2.Controls.Add(this.label98);
+			this.panel2.Controls.Add(this.label104);
+			this.panel2.Controls.Add(this.button28);
+			this.panel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.panel2.Location = new System.Drawing.Point(10, 205);
+			this.panel2.Size = new System.Drawing.Size(340, 130);
+			this.panel2.Visible = false;
+			// 
+			// label49
+			// 
+			this.label49.Location = new System.Drawing.Point(10, 10);
+			this.label49.Size = new System.Drawing.Size(320, 20);
+			this.label49.Text = "bₙ = b₁·qⁿ⁻¹";
+			// 
+			// label98
+			// 
+			this.label98.Location = new System.Drawing.Point(10, 35);
+			this.label98.Size = new System.Drawing.Size(320, 20);
+			this.label98.Text = "Sₙ = b₁(qⁿ - 1) / (q - 1)";
+			// 
+			// label104
+			// 
+			this.label104.Location = new System.Drawing.Point(10, 60);
+			this.label104.Size = new System.Drawing.Size(320, 20);
+			this.label104.Text = "S = b₁ / (1 - q), |q| < 1";
+			// 
+			// button28
+			// 
+			this.button28.Location = new System.Drawing.Point(250, 95);
+			this.button28.Size = new System.Drawing.Size(80, 23);
+			this.button28.Text = "Закрыть";
+			this.button28.Click += new System.EventHandler(this.button28_Click);
+			// 
+			// label79
+			// 
+			this.label79.Location = new System.Drawing.Point(10, 13);
+			this.label79.Size = new System.Drawing.Size(120, 20);
+			this.label79.Text = "Член и его номер:";
+			// 
+			// textBox45
+			// 
+			this.textBox45.Location = new System.Drawing.Point(130, 10);
+			this.textBox45.Size = new System.Drawing.Size(70, 20);
+			// 
+			// textBox47
+			// 
+			this.textBox47.Location = new System.Drawing.Point(205, 10);
+			this.textBox47.Size = new System.Drawing.Size(30, 20);
+			this.textBox47.Text = "1";
+			// 
+			// label81
+			// 
+			this.label81.Location = new System.Drawing.Point(10, 43);
+			this.label81.Size = new System.Drawing.Size(120, 20);
+			this.label81.Text = "Знаменатель q:";
+			// 
+			// textBox44
+			// 
+			this.textBox44.Location = new System.Drawing.Point(130, 40);
+			this.textBox44.Size = new System.Drawing.Size(70, 20);
+			// 
+			// label78
+			// 
+			this.label78.Location = new System.Drawing.Point(10, 73);
+			this.label78.Size = new System.Drawing.Size(120, 20);
+			this.label78.Text = "Член с номером:";
+			// 
+			// textBox43
+			// 
+			this.textBox43.Location = new System.Drawing.Point(130, 70);
+			this.textBox43.Size = new System.Drawing.Size(40, 20);
+			// 
+			// button26
+			// 
+			this.button26.Location = new System.Drawing.Point(175, 69);
+			this.button26.Size = new System.Drawing.Size(50, 23);
+			this.button26.Text = "bₙ";
+			this.button26.Click += new System.EventHandler(this.button26_Click);
+			// 
+			// textBox42
+			// 
+			this.textBox42.Location = new System.Drawing.Point(230, 70);
+			this.textBox42.Size = new System.Drawing.Size(110, 20);
+			// 
+			// label77
+			// 
+			this.label77.Location = new System.Drawing.Point(10, 103);
+			this.label77.Size = new System.Drawing.Size(120, 20);
+			this.label77.Text = "Сумма первых:";
+			// 
+			// textBox41
+			// 
+			this.textBox41.Location = new System.Drawing.Point(130, 100);
+			this.textBox41.Size = new System.Drawing.Size(40, 20);
+			// 
+			// button25
+			// 
+			this.button25.Location = new System.Drawing.Point(175, 99);
+			this.button25.Size = new System.Drawing.Size(50, 23);
+			this.button25.Text = "Sₙ";
+			this.button25.Click += new System.EventHandler(this.button25_Click);
+			// 
+			// textBox40
+			// 
+			this.textBox40.Location = new System.Drawing.Point(230, 100);
+			this.textBox40.Size = new System.Drawing.Size(110, 20);
+			// 
+			// button24
+			// 
+			this.button24.Location = new System.Drawing.Point(10, 170);
+			this.button24.Size = new System.Drawing.Size(120, 25);
+			this.button24.Text = "Ещё задачи";
+			this.button24.Click += new System.EventHandler(this.button24_Click);
+			// 
+			// pictureBox48
+			// 
+			this.pictureBox48.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox48.Location = new System.Drawing.Point(326, 172);
+			this.pictureBox48.Size = new System.Drawing.Size(20, 20);
+			this.pictureBox48.Click += new System.EventHandler(this.pictureBox48_Click);
 			// 
 			// LinearFunction
 			// 
@@ -1228,6 +2451,328 @@ namespace CoolCalc
 			this.button23.Text = "Применить";
 			this.button23.Click += new System.EventHandler(this.button23_Click);
 			// 
+			// panel3
+			// 
+			this.panel3.Controls.Add(this.label116);
+			this.panel3.Controls.Add(this.label117);
+			this.panel3.Controls.Add(this.pictureBox51);
+			this.panel3.Controls.Add(this.button34);
+			this.panel3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.panel3.Location = new System.Drawing.Point(40, 310);
+			this.panel3.Size = new System.Drawing.Size(280, 125);
+			this.panel3.Visible = false;
+			// 
+			// label116
+			// 
+			this.label116.Location = new System.Drawing.Point(10, 10);
+			this.label116.Size = new System.Drawing.Size(260, 20);
+			this.label116.Text = "";
+			// 
+			// label117
+			// 
+			this.label117.Location = new System.Drawing.Point(10, 35);
+			this.label117.Size = new System.Drawing.Size(260, 20);
+			this.label117.Text = "";
+			// 
+			// pictureBox51
+			// 
+			this.pictureBox51.Location = new System.Drawing.Point(10, 60);
+			this.pictureBox51.Size = new System.Drawing.Size(100, 50);
+			// 
+			// button34
+			// 
+			this.button34.Location = new System.Drawing.Point(190, 90);
+			this.button34.Size = new System.Drawing.Size(80, 23);
+			this.button34.Text = "Закрыть";
+			this.button34.Click += new System.EventHandler(this.button34_Click);
+			// 
+			// ArithmAdditional
+			// 
+			this.ArithmAdditional.Controls.Add(this.label53);
+			this.ArithmAdditional.Controls.Add(this.textBox18);
+			this.ArithmAdditional.Controls.Add(this.textBox48);
+			this.ArithmAdditional.Controls.Add(this.label54);
+			this.ArithmAdditional.Controls.Add(this.textBox15);
+			this.ArithmAdditional.Controls.Add(this.label56);
+			this.ArithmAdditional.Controls.Add(this.textBox16);
+			this.ArithmAdditional.Controls.Add(this.label57);
+			this.ArithmAdditional.Controls.Add(this.textBox17);
+			this.ArithmAdditional.Controls.Add(this.button15);
+			this.ArithmAdditional.Controls.Add(this.textBox14);
+			this.ArithmAdditional.Controls.Add(this.label58);
+			this.ArithmAdditional.Controls.Add(this.label60);
+			this.ArithmAdditional.Controls.Add(this.textBox24);
+			this.ArithmAdditional.Controls.Add(this.textBox21);
+			this.ArithmAdditional.Controls.Add(this.label61);
+			this.ArithmAdditional.Controls.Add(this.textBox25);
+			this.ArithmAdditional.Controls.Add(this.textBox22);
+			this.ArithmAdditional.Controls.Add(this.label63);
+			this.ArithmAdditional.Controls.Add(this.textBox49);
+			this.ArithmAdditional.Controls.Add(this.button19);
+			this.ArithmAdditional.Controls.Add(this.textBox23);
+			this.ArithmAdditional.Controls.Add(this.label64);
+			this.ArithmAdditional.Controls.Add(this.textBox26);
+			this.ArithmAdditional.Controls.Add(this.pictureBox37);
+			this.ArithmAdditional.Controls.Add(this.button17);
+			this.ArithmAdditional.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.ArithmAdditional.Location = new System.Drawing.Point(5, 270);
+			this.ArithmAdditional.Size = new System.Drawing.Size(350, 300);
+			// 
+			// label53
+			// 
+			this.label53.Location = new System.Drawing.Point(10, 13);
+			this.label53.Size = new System.Drawing.Size(120, 20);
+			this.label53.Text = "Член и его номер:";
+			// 
+			// textBox18
+			// 
+			this.textBox18.Location = new System.Drawing.Point(130, 10);
+			this.textBox18.Size = new System.Drawing.Size(70, 20);
+			// 
+			// textBox48
+			// 
+			this.textBox48.Location = new System.Drawing.Point(205, 10);
+			this.textBox48.Size = new System.Drawing.Size(30, 20);
+			this.textBox48.Text = "1";
+			// 
+			// label54
+			// 
+			this.label54.Location = new System.Drawing.Point(10, 43);
+			this.label54.Size = new System.Drawing.Size(120, 20);
+			this.label54.Text = "Разность d:";
+			// 
+			// textBox15
+			// 
+			this.textBox15.Location = new System.Drawing.Point(130, 40);
+			this.textBox15.Size = new System.Drawing.Size(70, 20);
+			// 
+			// label56
+			// 
+			this.label56.Location = new System.Drawing.Point(10, 73);
+			this.label56.Size = new System.Drawing.Size(110, 20);
+			this.label56.Text = "Сумма членов с";
+			// 
+			// textBox16
+			// 
+			this.textBox16.Location = new System.Drawing.Point(120, 70);
+			this.textBox16.Size = new System.Drawing.Size(35, 20);
+			// 
+			// label57
+			// 
+			this.label57.Location = new System.Drawing.Point(160, 73);
+			this.label57.Size = new System.Drawing.Size(25, 20);
+			this.label57.Text = "по";
+			// 
+			// textBox17
+			// 
+			this.textBox17.Location = new System.Drawing.Point(185, 70);
+			this.textBox17.Size = new System.Drawing.Size(35, 20);
+			// 
+			// button15
+			// 
+			this.button15.Location = new System.Drawing.Point(225, 69);
+			this.button15.Size = new System.Drawing.Size(40, 23);
+			this.button15.Text = "S";
+			this.button15.Click += new System.EventHandler(this.button15_Click_1);
+			// 
+			// textBox14
+			// 
+			this.textBox14.Location = new System.Drawing.Point(270, 70);
+			this.textBox14.Size = new System.Drawing.Size(70, 20);
+			// 
+			// label58
+			// 
+			this.label58.Location = new System.Drawing.Point(10, 110);
+			this.label58.Size = new System.Drawing.Size(320, 20);
+			this.label58.Text = "Два члена и их номера:";
+			// 
+			// label60
+			// 
+			this.label60.Location = new System.Drawing.Point(10, 133);
+			this.label60.Size = new System.Drawing.Size(120, 20);
+			this.label60.Text = "Член и номер:";
+			// 
+			// textBox24
+			// 
+			this.textBox24.Location = new System.Drawing.Point(130, 130);
+			this.textBox24.Size = new System.Drawing.Size(70, 20);
+			// 
+			// textBox21
+			// 
+			this.textBox21.Location = new System.Drawing.Point(205, 130);
+			this.textBox21.Size = new System.Drawing.Size(30, 20);
+			// 
+			// label61
+			// 
+			this.label61.Location = new System.Drawing.Point(10, 163);
+			this.label61.Size = new System.Drawing.Size(120, 20);
+			this.label61.Text = "Член и номер:";
+			// 
+			// textBox25
+			// 
+			this.textBox25.Location = new System.Drawing.Point(130, 160);
+			this.textBox25.Size = new System.Drawing.Size(70, 20);
+			// 
+			// textBox22
+			// 
+			this.textBox22.Location = new System.Drawing.Point(205, 160);
+			this.textBox22.Size = new System.Drawing.Size(30, 20);
+			// 
+			// label63
+			// 
+			this.label63.Location = new System.Drawing.Point(10, 193);
+			this.label63.Size = new System.Drawing.Size(120, 20);
+			this.label63.Text = "Член с номером:";
+			// 
+			// textBox49
+			// 
+			this.textBox49.Location = new System.Drawing.Point(130, 190);
+			this.textBox49.Size = new System.Drawing.Size(30, 20);
+			this.textBox49.Text = "1";
+			// 
+			// button19
+			// 
+			this.button19.Location = new System.Drawing.Point(165, 189);
+			this.button19.Size = new System.Drawing.Size(60, 23);
+			this.button19.Text = "Найти";
+			this.button19.Click += new System.EventHandler(this.button19_Click);
+			// 
+			// textBox23
+			// 
+			this.textBox23.Location = new System.Drawing.Point(230, 190);
+			this.textBox23.Size = new System.Drawing.Size(110, 20);
+			// 
+			// label64
+			// 
+			this.label64.Location = new System.Drawing.Point(10, 223);
+			this.label64.Size = new System.Drawing.Size(120, 20);
+			this.label64.Text = "Разность d:";
+			// 
+			// textBox26
+			// 
+			this.textBox26.Location = new System.Drawing.Point(130, 220);
+			this.textBox26.Size = new System.Drawing.Size(100, 20);
+			// 
+			// pictureBox37
+			// 
+			this.pictureBox37.Location = new System.Drawing.Point(240, 250);
+			this.pictureBox37.Size = new System.Drawing.Size(100, 40);
+			// 
+			// button17
+			// 
+			this.button17.Location = new System.Drawing.Point(10, 260);
+			this.button17.Size = new System.Drawing.Size(100, 25);
+			this.button17.Text = "Закрыть";
+			this.button17.Click += new System.EventHandler(this.button17_Click);
+			// 
+			// GeomPrAdd
+			// 
+			this.GeomPrAdd.Controls.Add(this.label65);
+			this.GeomPrAdd.Controls.Add(this.textBox37);
+			this.GeomPrAdd.Controls.Add(this.textBox50);
+			this.GeomPrAdd.Controls.Add(this.label67);
+			this.GeomPrAdd.Controls.Add(this.textBox36);
+			this.GeomPrAdd.Controls.Add(this.label69);
+			this.GeomPrAdd.Controls.Add(this.textBox35);
+			this.GeomPrAdd.Controls.Add(this.label70);
+			this.GeomPrAdd.Controls.Add(this.textBox34);
+			this.GeomPrAdd.Controls.Add(this.button21);
+			this.GeomPrAdd.Controls.Add(this.textBox29);
+			this.GeomPrAdd.Controls.Add(this.label72);
+			this.GeomPrAdd.Controls.Add(this.button20);
+			this.GeomPrAdd.Controls.Add(this.textBox27);
+			this.GeomPrAdd.Controls.Add(this.button22);
+			this.GeomPrAdd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.GeomPrAdd.Location = new System.Drawing.Point(5, 270);
+			this.GeomPrAdd.Size = new System.Drawing.Size(350, 300);
+			// 
+			// label65
+			// 
+			this.label65.Location = new System.Drawing.Point(10, 13);
+			this.label65.Size = new System.Drawing.Size(120, 20);
+			this.label65.Text = "Член и его номер:";
+			// 
+			// textBox37
+			// 
+			this.textBox37.Location = new System.Drawing.Point(130, 10);
+			this.textBox37.Size = new System.Drawing.Size(70, 20);
+			// 
+			// textBox50
+			// 
+			this.textBox50.Location = new System.Drawing.Point(205, 10);
+			this.textBox50.Size = new System.Drawing.Size(30, 20);
+			this.textBox50.Text = "1";
+			// 
+			// label67
+			// 
+			this.label67.Location = new System.Drawing.Point(10, 43);
+			this.label67.Size = new System.Drawing.Size(120, 20);
+			this.label67.Text = "Знаменатель q:";
+			// 
+			// textBox36
+			// 
+			this.textBox36.Location = new System.Drawing.Point(130, 40);
+			this.textBox36.Size = new System.Drawing.Size(70, 20);
+			// 
+			// label69
+			// 
+			this.label69.Location = new System.Drawing.Point(10, 73);
+			this.label69.Size = new System.Drawing.Size(110, 20);
+			this.label69.Text = "Сумма членов с";
+			// 
+			// textBox35
+			// 
+			this.textBox35.Location = new System.Drawing.Point(120, 70);
+			this.textBox35.Size = new System.Drawing.Size(35, 20);
+			// 
+			// label70
+			// 
+			this.label70.Location = new System.Drawing.Point(160, 73);
+			this.label70.Size = new System.Drawing.Size(25, 20);
+			this.label70.Text = "по";
+			// 
+			// textBox34
+			// 
+			this.textBox34.Location = new System.Drawing.Point(185, 70);
+			this.textBox34.Size = new System.Drawing.Size(35, 20);
+			// 
+			// button21
+			// 
+			this.button21.Location = new System.Drawing.Point(225, 69);
+			this.button21.Size = new System.Drawing.Size(40, 23);
+			this.button21.Text = "S";
+			this.button21.Click += new System.EventHandler(this.button21_Click);
+			// 
+			// textBox29
+			// 
+			this.textBox29.Location = new System.Drawing.Point(270, 70);
+			this.textBox29.Size = new System.Drawing.Size(70, 20);
+			// 
+			// label72
+			// 
+			this.label72.Location = new System.Drawing.Point(10, 113);
+			this.label72.Size = new System.Drawing.Size(210, 20);
+			this.label72.Text = "Сумма бесконечной прогрессии:";
+			// 
+			// button20
+			// 
+			this.button20.Location = new System.Drawing.Point(225, 109);
+			this.button20.Size = new System.Drawing.Size(40, 23);
+			this.button20.Text = "S";
+			this.button20.Click += new System.EventHandler(this.button20_Click);
+			// 
+			// textBox27
+			// 
+			this.textBox27.Location = new System.Drawing.Point(270, 110);
+			this.textBox27.Size = new System.Drawing.Size(70, 20);
+			// 
+			// button22
+			// 
+			this.button22.Location = new System.Drawing.Point(10, 260);
+			this.button22.Size = new System.Drawing.Size(100, 25);
+			this.button22.Text = "Закрыть";
+			this.button22.Click += new System.EventHandler(this.button22_Click);
+			// 
 			// Form1
 			// 
 			this.ClientSize = new System.Drawing.Size(360, 480);
@@ -1251,6 +2796,9 @@ namespace CoolCalc
 			this.Controls.Add(this.Graph);
 			this.Controls.Add(this.panelInfo);
 			this.Controls.Add(this.Colors);
+			this.Controls.Add(this.panel3);
+			this.Controls.Add(this.ArithmAdditional);
+			this.Controls.Add(this.GeomPrAdd);
 			this.Menu = this.mainMenu1;
 			this.Text = "CoolCalc";
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.Form1_Closing);
@@ -1265,7 +2813,9 @@ namespace CoolCalc
 			this.Temperature.ResumeLayout(false);
 			this.Binary.ResumeLayout(false);
 			this.ArithmProgr.ResumeLayout(false);
+			this.panel1.ResumeLayout(false);
 			this.GeomProgr.ResumeLayout(false);
+			this.panel2.ResumeLayout(false);
 			this.LinearFunction.ResumeLayout(false);
 			this.InverseProportionality.ResumeLayout(false);
 			this.LinearIneq.ResumeLayout(false);
@@ -1275,6 +2825,9 @@ namespace CoolCalc
 			this.Graph.ResumeLayout(false);
 			this.panelInfo.ResumeLayout(false);
 			this.Colors.ResumeLayout(false);
+			this.panel3.ResumeLayout(false);
+			this.ArithmAdditional.ResumeLayout(false);
+			this.GeomPrAdd.ResumeLayout(false);
 			this.ResumeLayout(false);
 
 		}
