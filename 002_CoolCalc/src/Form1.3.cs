@@ -1085,7 +1085,8 @@ namespace CoolCalc
                 textBox52.Text =
                 textBox51.Text =
                 textBox33.Text =
-                label109.Text = "";
+                label109.Text =
+                label110.Text = "";
             }
             // в противном случае, если перед нами вычисление координат вершины параболы квадратного трехчлена
             else if (PanelNow == QTrinomial)

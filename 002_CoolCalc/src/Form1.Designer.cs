@@ -173,6 +173,30 @@ namespace CoolCalc
 			this.label14 = new System.Windows.Forms.Label();
 			this.label16 = new System.Windows.Forms.Label();
 			this.QTrinomial = new System.Windows.Forms.Panel();
+			this.label39 = new System.Windows.Forms.Label();
+			this.textBox1 = new System.Windows.Forms.TextBox();
+			this.label21 = new System.Windows.Forms.Label();
+			this.pictureBox35 = new System.Windows.Forms.PictureBox();
+			this.textBox2 = new System.Windows.Forms.TextBox();
+			this.label35 = new System.Windows.Forms.Label();
+			this.pictureBox34 = new System.Windows.Forms.PictureBox();
+			this.textBox3 = new System.Windows.Forms.TextBox();
+			this.button5 = new System.Windows.Forms.Button();
+			this.label6 = new System.Windows.Forms.Label();
+			this.textBox7 = new System.Windows.Forms.TextBox();
+			this.label7 = new System.Windows.Forms.Label();
+			this.textBox8 = new System.Windows.Forms.TextBox();
+			this.label12 = new System.Windows.Forms.Label();
+			this.textBox9 = new System.Windows.Forms.TextBox();
+			this.label68 = new System.Windows.Forms.Label();
+			this.label46 = new System.Windows.Forms.Label();
+			this.textBox10 = new System.Windows.Forms.TextBox();
+			this.button6 = new System.Windows.Forms.Button();
+			this.textBox11 = new System.Windows.Forms.TextBox();
+			this.comboBox1 = new System.Windows.Forms.ComboBox();
+			this.button12 = new System.Windows.Forms.Button();
+			this.textBox12 = new System.Windows.Forms.TextBox();
+			this.button41 = new System.Windows.Forms.Button();
 			this.BEquation = new System.Windows.Forms.Panel();
 			this.label118 = new System.Windows.Forms.Label();
 			this.textBox59 = new System.Windows.Forms.TextBox();
@@ -285,12 +309,40 @@ namespace CoolCalc
 			this.button24 = new System.Windows.Forms.Button();
 			this.pictureBox48 = new System.Windows.Forms.PictureBox();
 			this.LinearFunction = new System.Windows.Forms.Panel();
+			this.label114 = new System.Windows.Forms.Label();
+			this.textBox53 = new System.Windows.Forms.TextBox();
+			this.label113 = new System.Windows.Forms.Label();
+			this.pictureBox49 = new System.Windows.Forms.PictureBox();
+			this.textBox54 = new System.Windows.Forms.TextBox();
+			this.button31 = new System.Windows.Forms.Button();
+			this.label108 = new System.Windows.Forms.Label();
+			this.textBox28 = new System.Windows.Forms.TextBox();
+			this.label73 = new System.Windows.Forms.Label();
+			this.label107 = new System.Windows.Forms.Label();
+			this.textBox31 = new System.Windows.Forms.TextBox();
+			this.button30 = new System.Windows.Forms.Button();
+			this.textBox30 = new System.Windows.Forms.TextBox();
+			this.button42 = new System.Windows.Forms.Button();
 			this.InverseProportionality = new System.Windows.Forms.Panel();
+			this.label112 = new System.Windows.Forms.Label();
+			this.textBox52 = new System.Windows.Forms.TextBox();
+			this.button32 = new System.Windows.Forms.Button();
+			this.label110 = new System.Windows.Forms.Label();
+			this.label109 = new System.Windows.Forms.Label();
+			this.label111 = new System.Windows.Forms.Label();
+			this.textBox51 = new System.Windows.Forms.TextBox();
+			this.button29 = new System.Windows.Forms.Button();
+			this.label115 = new System.Windows.Forms.Label();
+			this.textBox33 = new System.Windows.Forms.TextBox();
+			this.button43 = new System.Windows.Forms.Button();
+			this.pictureBox46 = new System.Windows.Forms.PictureBox();
 			this.LinearIneq = new System.Windows.Forms.Panel();
 			this.SystemOfIneq = new System.Windows.Forms.Panel();
 			this.DoubleInequality = new System.Windows.Forms.Panel();
 			this.QineQ = new System.Windows.Forms.Panel();
 			this.Graph = new System.Windows.Forms.Panel();
+			this.button44 = new System.Windows.Forms.Button();
+			this.graphDrawer1 = new LANVATO.Windows.Forms.GraphDrawer();
 			this.panelInfo = new System.Windows.Forms.Panel();
 			this.pictureBox61 = new System.Windows.Forms.PictureBox();
 			this.pictureBox62 = new System.Windows.Forms.PictureBox();
@@ -1560,8 +1612,178 @@ namespace CoolCalc
 			// 
 			// QTrinomial
 			// 
+			this.QTrinomial.Controls.Add(this.label39);
+			this.QTrinomial.Controls.Add(this.textBox1);
+			this.QTrinomial.Controls.Add(this.label21);
+			this.QTrinomial.Controls.Add(this.pictureBox35);
+			this.QTrinomial.Controls.Add(this.textBox2);
+			this.QTrinomial.Controls.Add(this.label35);
+			this.QTrinomial.Controls.Add(this.pictureBox34);
+			this.QTrinomial.Controls.Add(this.textBox3);
+			this.QTrinomial.Controls.Add(this.button5);
+			this.QTrinomial.Controls.Add(this.label6);
+			this.QTrinomial.Controls.Add(this.textBox7);
+			this.QTrinomial.Controls.Add(this.label7);
+			this.QTrinomial.Controls.Add(this.textBox8);
+			this.QTrinomial.Controls.Add(this.label12);
+			this.QTrinomial.Controls.Add(this.textBox9);
+			this.QTrinomial.Controls.Add(this.label68);
+			this.QTrinomial.Controls.Add(this.label46);
+			this.QTrinomial.Controls.Add(this.textBox10);
+			this.QTrinomial.Controls.Add(this.button6);
+			this.QTrinomial.Controls.Add(this.textBox11);
+			this.QTrinomial.Controls.Add(this.comboBox1);
+			this.QTrinomial.Controls.Add(this.button12);
+			this.QTrinomial.Controls.Add(this.textBox12);
+			this.QTrinomial.Controls.Add(this.button41);
 			this.QTrinomial.Location = new System.Drawing.Point(0, 0);
 			this.QTrinomial.Size = new System.Drawing.Size(360, 480);
+			// 
+			// label39
+			// 
+			this.label39.Location = new System.Drawing.Point(10, 13);
+			this.label39.Size = new System.Drawing.Size(30, 20);
+			this.label39.Text = "y =";
+			// 
+			// textBox1
+			// 
+			this.textBox1.Location = new System.Drawing.Point(42, 10);
+			this.textBox1.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label21
+			// 
+			this.label21.Location = new System.Drawing.Point(84, 13);
+			this.label21.Size = new System.Drawing.Size(20, 20);
+			this.label21.Text = "x²";
+			// 
+			// pictureBox35
+			// 
+			this.pictureBox35.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox35.Image = Res.Resource1.mn1;
+			this.pictureBox35.Location = new System.Drawing.Point(106, 12);
+			this.pictureBox35.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox35.Click += new System.EventHandler(this.pictureBox35_Click);
+			// 
+			// textBox2
+			// 
+			this.textBox2.Location = new System.Drawing.Point(126, 10);
+			this.textBox2.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label35
+			// 
+			this.label35.Location = new System.Drawing.Point(168, 13);
+			this.label35.Size = new System.Drawing.Size(12, 20);
+			this.label35.Text = "x";
+			// 
+			// pictureBox34
+			// 
+			this.pictureBox34.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox34.Image = Res.Resource1.mn1;
+			this.pictureBox34.Location = new System.Drawing.Point(182, 12);
+			this.pictureBox34.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox34.Click += new System.EventHandler(this.pictureBox34_Click);
+			// 
+			// textBox3
+			// 
+			this.textBox3.Location = new System.Drawing.Point(202, 10);
+			this.textBox3.Size = new System.Drawing.Size(40, 20);
+			// 
+			// button5
+			// 
+			this.button5.Location = new System.Drawing.Point(260, 9);
+			this.button5.Size = new System.Drawing.Size(80, 23);
+			this.button5.Text = "Точки";
+			this.button5.Click += new System.EventHandler(this.button5_Click_1);
+			// 
+			// label6
+			// 
+			this.label6.Location = new System.Drawing.Point(10, 43);
+			this.label6.Size = new System.Drawing.Size(120, 20);
+			this.label6.Text = "Вершина:";
+			// 
+			// textBox7
+			// 
+			this.textBox7.Location = new System.Drawing.Point(130, 40);
+			this.textBox7.Size = new System.Drawing.Size(210, 20);
+			// 
+			// label7
+			// 
+			this.label7.Location = new System.Drawing.Point(10, 73);
+			this.label7.Size = new System.Drawing.Size(120, 20);
+			this.label7.Text = "Пересечение с Ox:";
+			// 
+			// textBox8
+			// 
+			this.textBox8.Location = new System.Drawing.Point(130, 70);
+			this.textBox8.Size = new System.Drawing.Size(210, 20);
+			// 
+			// label12
+			// 
+			this.label12.Location = new System.Drawing.Point(10, 103);
+			this.label12.Size = new System.Drawing.Size(120, 20);
+			this.label12.Text = "Пересечение с Oy:";
+			// 
+			// textBox9
+			// 
+			this.textBox9.Location = new System.Drawing.Point(130, 100);
+			this.textBox9.Size = new System.Drawing.Size(210, 20);
+			// 
+			// label68
+			// 
+			this.label68.Location = new System.Drawing.Point(10, 130);
+			this.label68.Size = new System.Drawing.Size(340, 20);
+			this.label68.Text = "";
+			// 
+			// label46
+			// 
+			this.label46.Location = new System.Drawing.Point(10, 163);
+			this.label46.Size = new System.Drawing.Size(120, 20);
+			this.label46.Text = "Значение при x =";
+			// 
+			// textBox10
+			// 
+			this.textBox10.Location = new System.Drawing.Point(130, 160);
+			this.textBox10.Size = new System.Drawing.Size(50, 20);
+			// 
+			// button6
+			// 
+			this.button6.Location = new System.Drawing.Point(185, 159);
+			this.button6.Size = new System.Drawing.Size(50, 23);
+			this.button6.Text = "y";
+			this.button6.Click += new System.EventHandler(this.button6_Click_1);
+			// 
+			// textBox11
+			// 
+			this.textBox11.Location = new System.Drawing.Point(240, 160);
+			this.textBox11.Size = new System.Drawing.Size(100, 20);
+			// 
+			// comboBox1
+			// 
+			this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBox1.Items.AddRange(new object[] {
+            "Разложить на множители",
+            "Выделить квадрат"});
+			this.comboBox1.Location = new System.Drawing.Point(10, 195);
+			this.comboBox1.Size = new System.Drawing.Size(200, 21);
+			// 
+			// button12
+			// 
+			this.button12.Location = new System.Drawing.Point(215, 194);
+			this.button12.Size = new System.Drawing.Size(125, 23);
+			this.button12.Text = "Преобразовать";
+			this.button12.Click += new System.EventHandler(this.button12_Click);
+			// 
+			// textBox12
+			// 
+			this.textBox12.Location = new System.Drawing.Point(10, 225);
+			this.textBox12.Size = new System.Drawing.Size(330, 20);
+			// 
+			// button41
+			// 
+			this.button41.Location = new System.Drawing.Point(10, 260);
+			this.button41.Size = new System.Drawing.Size(100, 25);
+			this.button41.Text = "График";
+			this.button41.Click += new System.EventHandler(this.button41_Click);
 			// 
 			// BEquation
 			// 
@@ -2338,13 +2560,194 @@ namespace CoolCalc
 			// 
 			// LinearFunction
 			// 
+			this.LinearFunction.Controls.Add(this.label114);
+			this.LinearFunction.Controls.Add(this.textBox53);
+			this.LinearFunction.Controls.Add(this.label113);
+			this.LinearFunction.Controls.Add(this.pictureBox49);
+			this.LinearFunction.Controls.Add(this.textBox54);
+			this.LinearFunction.Controls.Add(this.button31);
+			this.LinearFunction.Controls.Add(this.label108);
+			this.LinearFunction.Controls.Add(this.textBox28);
+			this.LinearFunction.Controls.Add(this.label73);
+			this.LinearFunction.Controls.Add(this.label107);
+			this.LinearFunction.Controls.Add(this.textBox31);
+			this.LinearFunction.Controls.Add(this.button30);
+			this.LinearFunction.Controls.Add(this.textBox30);
+			this.LinearFunction.Controls.Add(this.button42);
 			this.LinearFunction.Location = new System.Drawing.Point(0, 0);
 			this.LinearFunction.Size = new System.Drawing.Size(360, 480);
 			// 
+			// label114
+			// 
+			this.label114.Location = new System.Drawing.Point(10, 13);
+			this.label114.Size = new System.Drawing.Size(30, 20);
+			this.label114.Text = "y =";
+			// 
+			// textBox53
+			// 
+			this.textBox53.Location = new System.Drawing.Point(42, 10);
+			this.textBox53.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label113
+			// 
+			this.label113.Location = new System.Drawing.Point(84, 13);
+			this.label113.Size = new System.Drawing.Size(12, 20);
+			this.label113.Text = "x";
+			// 
+			// pictureBox49
+			// 
+			this.pictureBox49.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox49.Image = Res.Resource1.mn1;
+			this.pictureBox49.Location = new System.Drawing.Point(98, 12);
+			this.pictureBox49.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox49.Click += new System.EventHandler(this.pictureBox49_Click);
+			// 
+			// textBox54
+			// 
+			this.textBox54.Location = new System.Drawing.Point(118, 10);
+			this.textBox54.Size = new System.Drawing.Size(40, 20);
+			// 
+			// button31
+			// 
+			this.button31.Location = new System.Drawing.Point(260, 9);
+			this.button31.Size = new System.Drawing.Size(80, 23);
+			this.button31.Text = "Свойства";
+			this.button31.Click += new System.EventHandler(this.button31_Click);
+			// 
+			// label108
+			// 
+			this.label108.Location = new System.Drawing.Point(10, 43);
+			this.label108.Size = new System.Drawing.Size(120, 20);
+			this.label108.Text = "Нуль функции:";
+			// 
+			// textBox28
+			// 
+			this.textBox28.Location = new System.Drawing.Point(130, 40);
+			this.textBox28.Size = new System.Drawing.Size(210, 20);
+			// 
+			// label73
+			// 
+			this.label73.Location = new System.Drawing.Point(10, 70);
+			this.label73.Size = new System.Drawing.Size(340, 20);
+			this.label73.Text = "";
+			// 
+			// label107
+			// 
+			this.label107.Location = new System.Drawing.Point(10, 103);
+			this.label107.Size = new System.Drawing.Size(120, 20);
+			this.label107.Text = "Значение при x =";
+			// 
+			// textBox31
+			// 
+			this.textBox31.Location = new System.Drawing.Point(130, 100);
+			this.textBox31.Size = new System.Drawing.Size(50, 20);
+			// 
+			// button30
+			// 
+			this.button30.Location = new System.Drawing.Point(185, 99);
+			this.button30.Size = new System.Drawing.Size(50, 23);
+			this.button30.Text = "y";
+			this.button30.Click += new System.EventHandler(this.button30_Click);
+			// 
+			// textBox30
+			// 
+			this.textBox30.Location = new System.Drawing.Point(240, 100);
+			this.textBox30.Size = new System.Drawing.Size(100, 20);
+			// 
+			// button42
+			// 
+			this.button42.Location = new System.Drawing.Point(10, 140);
+			this.button42.Size = new System.Drawing.Size(100, 25);
+			this.button42.Text = "График";
+			this.button42.Click += new System.EventHandler(this.button42_Click);
+			// 
 			// InverseProportionality
 			// 
+			this.InverseProportionality.Controls.Add(this.label112);
+			this.InverseProportionality.Controls.Add(this.textBox52);
+			this.InverseProportionality.Controls.Add(this.button32);
+			this.InverseProportionality.Controls.Add(this.label110);
+			this.InverseProportionality.Controls.Add(this.label109);
+			this.InverseProportionality.Controls.Add(this.label111);
+			this.InverseProportionality.Controls.Add(this.textBox51);
+			this.InverseProportionality.Controls.Add(this.button29);
+			this.InverseProportionality.Controls.Add(this.label115);
+			this.InverseProportionality.Controls.Add(this.textBox33);
+			this.InverseProportionality.Controls.Add(this.button43);
+			this.InverseProportionality.Controls.Add(this.pictureBox46);
 			this.InverseProportionality.Location = new System.Drawing.Point(0, 0);
 			this.InverseProportionality.Size = new System.Drawing.Size(360, 480);
+			// 
+			// label112
+			// 
+			this.label112.Location = new System.Drawing.Point(10, 13);
+			this.label112.Size = new System.Drawing.Size(80, 20);
+			this.label112.Text = "y = k/x, k =";
+			// 
+			// textBox52
+			// 
+			this.textBox52.Location = new System.Drawing.Point(92, 10);
+			this.textBox52.Size = new System.Drawing.Size(60, 20);
+			// 
+			// button32
+			// 
+			this.button32.Location = new System.Drawing.Point(260, 9);
+			this.button32.Size = new System.Drawing.Size(80, 23);
+			this.button32.Text = "Свойства";
+			this.button32.Click += new System.EventHandler(this.button32_Click);
+			// 
+			// label110
+			// 
+			this.label110.Location = new System.Drawing.Point(10, 40);
+			this.label110.Size = new System.Drawing.Size(340, 20);
+			this.label110.Text = "";
+			// 
+			// label109
+			// 
+			this.label109.Location = new System.Drawing.Point(10, 62);
+			this.label109.Size = new System.Drawing.Size(340, 35);
+			this.label109.Text = "";
+			// 
+			// label111
+			// 
+			this.label111.Location = new System.Drawing.Point(10, 103);
+			this.label111.Size = new System.Drawing.Size(120, 20);
+			this.label111.Text = "Значение при x =";
+			// 
+			// textBox51
+			// 
+			this.textBox51.Location = new System.Drawing.Point(130, 100);
+			this.textBox51.Size = new System.Drawing.Size(50, 20);
+			// 
+			// button29
+			// 
+			this.button29.Location = new System.Drawing.Point(185, 99);
+			this.button29.Size = new System.Drawing.Size(40, 23);
+			this.button29.Text = "y";
+			this.button29.Click += new System.EventHandler(this.button29_Click);
+			// 
+			// label115
+			// 
+			this.label115.Location = new System.Drawing.Point(230, 103);
+			this.label115.Size = new System.Drawing.Size(28, 20);
+			this.label115.Text = "y =";
+			// 
+			// textBox33
+			// 
+			this.textBox33.Location = new System.Drawing.Point(260, 100);
+			this.textBox33.Size = new System.Drawing.Size(80, 20);
+			// 
+			// button43
+			// 
+			this.button43.Location = new System.Drawing.Point(10, 140);
+			this.button43.Size = new System.Drawing.Size(100, 25);
+			this.button43.Text = "График";
+			this.button43.Click += new System.EventHandler(this.button43_Click);
+			// 
+			// pictureBox46
+			// 
+			this.pictureBox46.Location = new System.Drawing.Point(230, 140);
+			this.pictureBox46.Size = new System.Drawing.Size(110, 80);
 			// 
 			// LinearIneq
 			// 
@@ -2368,8 +2771,22 @@ namespace CoolCalc
 			// 
 			// Graph
 			// 
+			this.Graph.Controls.Add(this.button44);
+			this.Graph.Controls.Add(this.graphDrawer1);
 			this.Graph.Location = new System.Drawing.Point(0, 0);
 			this.Graph.Size = new System.Drawing.Size(360, 480);
+			// 
+			// button44
+			// 
+			this.button44.Location = new System.Drawing.Point(10, 10);
+			this.button44.Size = new System.Drawing.Size(80, 23);
+			this.button44.Text = "Назад";
+			this.button44.Click += new System.EventHandler(this.button44_Click);
+			// 
+			// graphDrawer1
+			// 
+			this.graphDrawer1.Location = new System.Drawing.Point(0, 0);
+			this.graphDrawer1.Size = new System.Drawing.Size(360, 480);
 			// 
 			// panelInfo
 			// 
