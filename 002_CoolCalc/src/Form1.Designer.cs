@@ -337,9 +337,71 @@ namespace CoolCalc
 			this.button43 = new System.Windows.Forms.Button();
 			this.pictureBox46 = new System.Windows.Forms.PictureBox();
 			this.LinearIneq = new System.Windows.Forms.Panel();
+			this.textBox6 = new System.Windows.Forms.TextBox();
+			this.label137 = new System.Windows.Forms.Label();
+			this.pictureBox26 = new System.Windows.Forms.PictureBox();
+			this.textBox5 = new System.Windows.Forms.TextBox();
+			this.comboBox2 = new System.Windows.Forms.ComboBox();
+			this.textBox4 = new System.Windows.Forms.TextBox();
+			this.button38 = new System.Windows.Forms.Button();
+			this.label138 = new System.Windows.Forms.Label();
+			this.textBox61 = new System.Windows.Forms.TextBox();
+			this.label139 = new System.Windows.Forms.Label();
 			this.SystemOfIneq = new System.Windows.Forms.Panel();
+			this.pictureBox55 = new System.Windows.Forms.PictureBox();
+			this.textBox65 = new System.Windows.Forms.TextBox();
+			this.label142 = new System.Windows.Forms.Label();
+			this.pictureBox38 = new System.Windows.Forms.PictureBox();
+			this.textBox64 = new System.Windows.Forms.TextBox();
+			this.comboBox3 = new System.Windows.Forms.ComboBox();
+			this.textBox63 = new System.Windows.Forms.TextBox();
+			this.textBox68 = new System.Windows.Forms.TextBox();
+			this.label143 = new System.Windows.Forms.Label();
+			this.pictureBox52 = new System.Windows.Forms.PictureBox();
+			this.textBox67 = new System.Windows.Forms.TextBox();
+			this.comboBox4 = new System.Windows.Forms.ComboBox();
+			this.textBox66 = new System.Windows.Forms.TextBox();
+			this.button39 = new System.Windows.Forms.Button();
+			this.label141 = new System.Windows.Forms.Label();
+			this.textBox62 = new System.Windows.Forms.TextBox();
+			this.label140 = new System.Windows.Forms.Label();
 			this.DoubleInequality = new System.Windows.Forms.Panel();
+			this.textBox73 = new System.Windows.Forms.TextBox();
+			this.comboBox5 = new System.Windows.Forms.ComboBox();
+			this.textBox72 = new System.Windows.Forms.TextBox();
+			this.label146 = new System.Windows.Forms.Label();
+			this.pictureBox56 = new System.Windows.Forms.PictureBox();
+			this.textBox71 = new System.Windows.Forms.TextBox();
+			this.label147 = new System.Windows.Forms.Label();
+			this.textBox70 = new System.Windows.Forms.TextBox();
+			this.button40 = new System.Windows.Forms.Button();
+			this.label145 = new System.Windows.Forms.Label();
+			this.textBox69 = new System.Windows.Forms.TextBox();
+			this.label144 = new System.Windows.Forms.Label();
 			this.QineQ = new System.Windows.Forms.Panel();
+			this.textBox77 = new System.Windows.Forms.TextBox();
+			this.label150 = new System.Windows.Forms.Label();
+			this.pictureBox57 = new System.Windows.Forms.PictureBox();
+			this.textBox76 = new System.Windows.Forms.TextBox();
+			this.label151 = new System.Windows.Forms.Label();
+			this.pictureBox58 = new System.Windows.Forms.PictureBox();
+			this.textBox75 = new System.Windows.Forms.TextBox();
+			this.comboBox6 = new System.Windows.Forms.ComboBox();
+			this.label152 = new System.Windows.Forms.Label();
+			this.button45 = new System.Windows.Forms.Button();
+			this.label149 = new System.Windows.Forms.Label();
+			this.textBox74 = new System.Windows.Forms.TextBox();
+			this.label148 = new System.Windows.Forms.Label();
+			this.label153 = new System.Windows.Forms.Label();
+			this.label74 = new System.Windows.Forms.Label();
+			this.label75 = new System.Windows.Forms.Label();
+			this.label76 = new System.Windows.Forms.Label();
+			this.label66 = new System.Windows.Forms.Label();
+			this.label71 = new System.Windows.Forms.Label();
+			this.label55 = new System.Windows.Forms.Label();
+			this.label62 = new System.Windows.Forms.Label();
+			this.label80 = new System.Windows.Forms.Label();
+			this.pictureBox69 = new System.Windows.Forms.PictureBox();
 			this.Graph = new System.Windows.Forms.Panel();
 			this.button44 = new System.Windows.Forms.Button();
 			this.graphDrawer1 = new LANVATO.Windows.Forms.GraphDrawer();
@@ -2751,23 +2813,481 @@ namespace CoolCalc
 			// 
 			// LinearIneq
 			// 
+			this.LinearIneq.Controls.Add(this.textBox6);
+			this.LinearIneq.Controls.Add(this.label137);
+			this.LinearIneq.Controls.Add(this.pictureBox26);
+			this.LinearIneq.Controls.Add(this.textBox5);
+			this.LinearIneq.Controls.Add(this.comboBox2);
+			this.LinearIneq.Controls.Add(this.textBox4);
+			this.LinearIneq.Controls.Add(this.button38);
+			this.LinearIneq.Controls.Add(this.label138);
+			this.LinearIneq.Controls.Add(this.textBox61);
+			this.LinearIneq.Controls.Add(this.label139);
 			this.LinearIneq.Location = new System.Drawing.Point(0, 0);
 			this.LinearIneq.Size = new System.Drawing.Size(360, 480);
 			// 
+			// textBox6
+			// 
+			this.textBox6.Location = new System.Drawing.Point(10, 10);
+			this.textBox6.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label137
+			// 
+			this.label137.Location = new System.Drawing.Point(52, 13);
+			this.label137.Size = new System.Drawing.Size(12, 20);
+			this.label137.Text = "x";
+			// 
+			// pictureBox26
+			// 
+			this.pictureBox26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox26.Image = Res.Resource1.mn1;
+			this.pictureBox26.Location = new System.Drawing.Point(66, 12);
+			this.pictureBox26.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox26.Click += new System.EventHandler(this.pictureBox26_Click);
+			// 
+			// textBox5
+			// 
+			this.textBox5.Location = new System.Drawing.Point(86, 10);
+			this.textBox5.Size = new System.Drawing.Size(40, 20);
+			// 
+			// comboBox2
+			// 
+			this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBox2.Items.AddRange(new object[] {
+            ">",
+            "≥",
+            "<",
+            "≤"});
+			this.comboBox2.Location = new System.Drawing.Point(130, 10);
+			this.comboBox2.Size = new System.Drawing.Size(40, 21);
+			// 
+			// textBox4
+			// 
+			this.textBox4.Location = new System.Drawing.Point(174, 10);
+			this.textBox4.Size = new System.Drawing.Size(40, 20);
+			// 
+			// button38
+			// 
+			this.button38.Location = new System.Drawing.Point(260, 9);
+			this.button38.Size = new System.Drawing.Size(80, 23);
+			this.button38.Text = "Решить";
+			this.button38.Click += new System.EventHandler(this.button38_Click);
+			// 
+			// label138
+			// 
+			this.label138.Location = new System.Drawing.Point(10, 43);
+			this.label138.Size = new System.Drawing.Size(80, 20);
+			this.label138.Text = "Ответ: x ∈";
+			// 
+			// textBox61
+			// 
+			this.textBox61.Location = new System.Drawing.Point(90, 40);
+			this.textBox61.Size = new System.Drawing.Size(250, 20);
+			// 
+			// label139
+			// 
+			this.label139.Location = new System.Drawing.Point(10, 70);
+			this.label139.Size = new System.Drawing.Size(340, 110);
+			this.label139.Text = "";
+			// 
 			// SystemOfIneq
 			// 
+			this.SystemOfIneq.Controls.Add(this.pictureBox55);
+			this.SystemOfIneq.Controls.Add(this.textBox65);
+			this.SystemOfIneq.Controls.Add(this.label142);
+			this.SystemOfIneq.Controls.Add(this.pictureBox38);
+			this.SystemOfIneq.Controls.Add(this.textBox64);
+			this.SystemOfIneq.Controls.Add(this.comboBox3);
+			this.SystemOfIneq.Controls.Add(this.textBox63);
+			this.SystemOfIneq.Controls.Add(this.textBox68);
+			this.SystemOfIneq.Controls.Add(this.label143);
+			this.SystemOfIneq.Controls.Add(this.pictureBox52);
+			this.SystemOfIneq.Controls.Add(this.textBox67);
+			this.SystemOfIneq.Controls.Add(this.comboBox4);
+			this.SystemOfIneq.Controls.Add(this.textBox66);
+			this.SystemOfIneq.Controls.Add(this.button39);
+			this.SystemOfIneq.Controls.Add(this.label141);
+			this.SystemOfIneq.Controls.Add(this.textBox62);
+			this.SystemOfIneq.Controls.Add(this.label140);
 			this.SystemOfIneq.Location = new System.Drawing.Point(0, 0);
 			this.SystemOfIneq.Size = new System.Drawing.Size(360, 480);
 			// 
+			// pictureBox55
+			// 
+			this.pictureBox55.BackColor = System.Drawing.Color.Black;
+			this.pictureBox55.Location = new System.Drawing.Point(10, 10);
+			this.pictureBox55.Size = new System.Drawing.Size(2, 52);
+			// 
+			// textBox65
+			// 
+			this.textBox65.Location = new System.Drawing.Point(20, 10);
+			this.textBox65.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label142
+			// 
+			this.label142.Location = new System.Drawing.Point(62, 13);
+			this.label142.Size = new System.Drawing.Size(12, 20);
+			this.label142.Text = "x";
+			// 
+			// pictureBox38
+			// 
+			this.pictureBox38.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox38.Image = Res.Resource1.mn1;
+			this.pictureBox38.Location = new System.Drawing.Point(76, 12);
+			this.pictureBox38.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox38.Click += new System.EventHandler(this.pictureBox38_Click);
+			// 
+			// textBox64
+			// 
+			this.textBox64.Location = new System.Drawing.Point(96, 10);
+			this.textBox64.Size = new System.Drawing.Size(40, 20);
+			// 
+			// comboBox3
+			// 
+			this.comboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBox3.Items.AddRange(new object[] {
+            ">",
+            "≥",
+            "<",
+            "≤"});
+			this.comboBox3.Location = new System.Drawing.Point(140, 10);
+			this.comboBox3.Size = new System.Drawing.Size(40, 21);
+			// 
+			// textBox63
+			// 
+			this.textBox63.Location = new System.Drawing.Point(184, 10);
+			this.textBox63.Size = new System.Drawing.Size(40, 20);
+			// 
+			// textBox68
+			// 
+			this.textBox68.Location = new System.Drawing.Point(20, 40);
+			this.textBox68.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label143
+			// 
+			this.label143.Location = new System.Drawing.Point(62, 43);
+			this.label143.Size = new System.Drawing.Size(12, 20);
+			this.label143.Text = "x";
+			// 
+			// pictureBox52
+			// 
+			this.pictureBox52.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox52.Image = Res.Resource1.mn1;
+			this.pictureBox52.Location = new System.Drawing.Point(76, 42);
+			this.pictureBox52.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox52.Click += new System.EventHandler(this.pictureBox52_Click);
+			// 
+			// textBox67
+			// 
+			this.textBox67.Location = new System.Drawing.Point(96, 40);
+			this.textBox67.Size = new System.Drawing.Size(40, 20);
+			// 
+			// comboBox4
+			// 
+			this.comboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBox4.Items.AddRange(new object[] {
+            ">",
+            "≥",
+            "<",
+            "≤"});
+			this.comboBox4.Location = new System.Drawing.Point(140, 40);
+			this.comboBox4.Size = new System.Drawing.Size(40, 21);
+			// 
+			// textBox66
+			// 
+			this.textBox66.Location = new System.Drawing.Point(184, 40);
+			this.textBox66.Size = new System.Drawing.Size(40, 20);
+			// 
+			// button39
+			// 
+			this.button39.Location = new System.Drawing.Point(260, 24);
+			this.button39.Size = new System.Drawing.Size(80, 23);
+			this.button39.Text = "Решить";
+			this.button39.Click += new System.EventHandler(this.button39_Click);
+			// 
+			// label141
+			// 
+			this.label141.Location = new System.Drawing.Point(10, 78);
+			this.label141.Size = new System.Drawing.Size(80, 20);
+			this.label141.Text = "Ответ: x ∈";
+			// 
+			// textBox62
+			// 
+			this.textBox62.Location = new System.Drawing.Point(90, 75);
+			this.textBox62.Size = new System.Drawing.Size(250, 20);
+			// 
+			// label140
+			// 
+			this.label140.Location = new System.Drawing.Point(10, 105);
+			this.label140.Size = new System.Drawing.Size(340, 110);
+			this.label140.Text = "";
+			// 
 			// DoubleInequality
 			// 
+			this.DoubleInequality.Controls.Add(this.textBox73);
+			this.DoubleInequality.Controls.Add(this.comboBox5);
+			this.DoubleInequality.Controls.Add(this.textBox72);
+			this.DoubleInequality.Controls.Add(this.label146);
+			this.DoubleInequality.Controls.Add(this.pictureBox56);
+			this.DoubleInequality.Controls.Add(this.textBox71);
+			this.DoubleInequality.Controls.Add(this.label147);
+			this.DoubleInequality.Controls.Add(this.textBox70);
+			this.DoubleInequality.Controls.Add(this.button40);
+			this.DoubleInequality.Controls.Add(this.label145);
+			this.DoubleInequality.Controls.Add(this.textBox69);
+			this.DoubleInequality.Controls.Add(this.label144);
 			this.DoubleInequality.Location = new System.Drawing.Point(0, 0);
 			this.DoubleInequality.Size = new System.Drawing.Size(360, 480);
 			// 
+			// textBox73
+			// 
+			this.textBox73.Location = new System.Drawing.Point(10, 10);
+			this.textBox73.Size = new System.Drawing.Size(40, 20);
+			// 
+			// comboBox5
+			// 
+			this.comboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBox5.Items.AddRange(new object[] {
+            ">",
+            "≥",
+            "<",
+            "≤"});
+			this.comboBox5.Location = new System.Drawing.Point(54, 10);
+			this.comboBox5.Size = new System.Drawing.Size(40, 21);
+			this.comboBox5.SelectedIndexChanged += new System.EventHandler(this.comboBox5_SelectedIndexChanged);
+			// 
+			// textBox72
+			// 
+			this.textBox72.Location = new System.Drawing.Point(98, 10);
+			this.textBox72.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label146
+			// 
+			this.label146.Location = new System.Drawing.Point(140, 13);
+			this.label146.Size = new System.Drawing.Size(12, 20);
+			this.label146.Text = "x";
+			// 
+			// pictureBox56
+			// 
+			this.pictureBox56.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox56.Image = Res.Resource1.mn1;
+			this.pictureBox56.Location = new System.Drawing.Point(154, 12);
+			this.pictureBox56.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox56.Click += new System.EventHandler(this.pictureBox56_Click);
+			// 
+			// textBox71
+			// 
+			this.textBox71.Location = new System.Drawing.Point(174, 10);
+			this.textBox71.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label147
+			// 
+			this.label147.Location = new System.Drawing.Point(218, 13);
+			this.label147.Size = new System.Drawing.Size(20, 20);
+			this.label147.Text = "";
+			// 
+			// textBox70
+			// 
+			this.textBox70.Location = new System.Drawing.Point(240, 10);
+			this.textBox70.Size = new System.Drawing.Size(40, 20);
+			// 
+			// button40
+			// 
+			this.button40.Location = new System.Drawing.Point(260, 38);
+			this.button40.Size = new System.Drawing.Size(80, 23);
+			this.button40.Text = "Решить";
+			this.button40.Click += new System.EventHandler(this.button40_Click);
+			// 
+			// label145
+			// 
+			this.label145.Location = new System.Drawing.Point(10, 73);
+			this.label145.Size = new System.Drawing.Size(80, 20);
+			this.label145.Text = "Ответ: x ∈";
+			// 
+			// textBox69
+			// 
+			this.textBox69.Location = new System.Drawing.Point(90, 70);
+			this.textBox69.Size = new System.Drawing.Size(250, 20);
+			// 
+			// label144
+			// 
+			this.label144.Location = new System.Drawing.Point(10, 100);
+			this.label144.Size = new System.Drawing.Size(340, 110);
+			this.label144.Text = "";
+			// 
 			// QineQ
 			// 
+			this.QineQ.Controls.Add(this.textBox77);
+			this.QineQ.Controls.Add(this.label150);
+			this.QineQ.Controls.Add(this.pictureBox57);
+			this.QineQ.Controls.Add(this.textBox76);
+			this.QineQ.Controls.Add(this.label151);
+			this.QineQ.Controls.Add(this.pictureBox58);
+			this.QineQ.Controls.Add(this.textBox75);
+			this.QineQ.Controls.Add(this.comboBox6);
+			this.QineQ.Controls.Add(this.label152);
+			this.QineQ.Controls.Add(this.button45);
+			this.QineQ.Controls.Add(this.label149);
+			this.QineQ.Controls.Add(this.textBox74);
+			this.QineQ.Controls.Add(this.label148);
+			this.QineQ.Controls.Add(this.label153);
+			this.QineQ.Controls.Add(this.label74);
+			this.QineQ.Controls.Add(this.label75);
+			this.QineQ.Controls.Add(this.label76);
+			this.QineQ.Controls.Add(this.label66);
+			this.QineQ.Controls.Add(this.label71);
+			this.QineQ.Controls.Add(this.label55);
+			this.QineQ.Controls.Add(this.label62);
+			this.QineQ.Controls.Add(this.label80);
+			this.QineQ.Controls.Add(this.pictureBox69);
 			this.QineQ.Location = new System.Drawing.Point(0, 0);
 			this.QineQ.Size = new System.Drawing.Size(360, 480);
+			// 
+			// textBox77
+			// 
+			this.textBox77.Location = new System.Drawing.Point(10, 10);
+			this.textBox77.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label150
+			// 
+			this.label150.Location = new System.Drawing.Point(52, 13);
+			this.label150.Size = new System.Drawing.Size(20, 20);
+			this.label150.Text = "x²";
+			// 
+			// pictureBox57
+			// 
+			this.pictureBox57.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox57.Image = Res.Resource1.mn1;
+			this.pictureBox57.Location = new System.Drawing.Point(74, 12);
+			this.pictureBox57.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox57.Click += new System.EventHandler(this.pictureBox57_Click);
+			// 
+			// textBox76
+			// 
+			this.textBox76.Location = new System.Drawing.Point(94, 10);
+			this.textBox76.Size = new System.Drawing.Size(40, 20);
+			// 
+			// label151
+			// 
+			this.label151.Location = new System.Drawing.Point(136, 13);
+			this.label151.Size = new System.Drawing.Size(12, 20);
+			this.label151.Text = "x";
+			// 
+			// pictureBox58
+			// 
+			this.pictureBox58.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pictureBox58.Image = Res.Resource1.mn1;
+			this.pictureBox58.Location = new System.Drawing.Point(150, 12);
+			this.pictureBox58.Size = new System.Drawing.Size(16, 16);
+			this.pictureBox58.Click += new System.EventHandler(this.pictureBox58_Click);
+			// 
+			// textBox75
+			// 
+			this.textBox75.Location = new System.Drawing.Point(170, 10);
+			this.textBox75.Size = new System.Drawing.Size(40, 20);
+			// 
+			// comboBox6
+			// 
+			this.comboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBox6.Items.AddRange(new object[] {
+            ">",
+            "≥",
+            "<",
+            "≤"});
+			this.comboBox6.Location = new System.Drawing.Point(214, 10);
+			this.comboBox6.Size = new System.Drawing.Size(40, 21);
+			// 
+			// label152
+			// 
+			this.label152.Location = new System.Drawing.Point(258, 13);
+			this.label152.Size = new System.Drawing.Size(14, 20);
+			this.label152.Text = "0";
+			// 
+			// button45
+			// 
+			this.button45.Location = new System.Drawing.Point(276, 9);
+			this.button45.Size = new System.Drawing.Size(64, 23);
+			this.button45.Text = "Решить";
+			this.button45.Click += new System.EventHandler(this.button45_Click);
+			// 
+			// label149
+			// 
+			this.label149.Location = new System.Drawing.Point(10, 43);
+			this.label149.Size = new System.Drawing.Size(80, 20);
+			this.label149.Text = "Ответ: x ∈";
+			// 
+			// textBox74
+			// 
+			this.textBox74.Location = new System.Drawing.Point(90, 40);
+			this.textBox74.Size = new System.Drawing.Size(250, 20);
+			// 
+			// label148
+			// 
+			this.label148.Location = new System.Drawing.Point(10, 70);
+			this.label148.Size = new System.Drawing.Size(340, 110);
+			this.label148.Text = "";
+			// 
+			// label153
+			// 
+			this.label153.Location = new System.Drawing.Point(10, 185);
+			this.label153.Size = new System.Drawing.Size(200, 20);
+			this.label153.Text = "Метод интервалов:";
+			// 
+			// label74
+			// 
+			this.label74.Location = new System.Drawing.Point(50, 212);
+			this.label74.Size = new System.Drawing.Size(20, 16);
+			this.label74.Text = "+";
+			// 
+			// label75
+			// 
+			this.label75.Location = new System.Drawing.Point(170, 212);
+			this.label75.Size = new System.Drawing.Size(20, 16);
+			this.label75.Text = "-";
+			// 
+			// label76
+			// 
+			this.label76.Location = new System.Drawing.Point(290, 212);
+			this.label76.Size = new System.Drawing.Size(20, 16);
+			this.label76.Text = "+";
+			// 
+			// label66
+			// 
+			this.label66.Location = new System.Drawing.Point(110, 212);
+			this.label66.Size = new System.Drawing.Size(20, 16);
+			this.label66.Text = "";
+			this.label66.Visible = false;
+			// 
+			// label71
+			// 
+			this.label71.Location = new System.Drawing.Point(230, 212);
+			this.label71.Size = new System.Drawing.Size(20, 16);
+			this.label71.Text = "";
+			this.label71.Visible = false;
+			// 
+			// label55
+			// 
+			this.label55.Location = new System.Drawing.Point(110, 252);
+			this.label55.Size = new System.Drawing.Size(50, 20);
+			this.label55.Text = "";
+			// 
+			// label62
+			// 
+			this.label62.Location = new System.Drawing.Point(230, 252);
+			this.label62.Size = new System.Drawing.Size(50, 20);
+			this.label62.Text = "";
+			// 
+			// label80
+			// 
+			this.label80.Location = new System.Drawing.Point(170, 252);
+			this.label80.Size = new System.Drawing.Size(50, 20);
+			this.label80.Text = "";
+			this.label80.Visible = false;
+			// 
+			// pictureBox69
+			// 
+			this.pictureBox69.Location = new System.Drawing.Point(10, 210);
+			this.pictureBox69.Size = new System.Drawing.Size(330, 40);
 			// 
 			// Graph
 			// 
