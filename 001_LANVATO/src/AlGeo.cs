@@ -131,7 +131,7 @@ namespace LANVATO
 				}
 			}
 
-			public static int[] aiOrdNumbers = new int[] {2,3,5,7,11,13,17,18,23,27,29,31};
+			public static int[] aiOrdNumbers = new int[] {2,3,5,7,11,13,17,19,23,27,29,31};
 
 			/// <summary>
 			/// Находит дискриминант квадратного уравнения ax^2 + bx + c = 0

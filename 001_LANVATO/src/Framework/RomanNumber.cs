@@ -84,7 +84,19 @@ namespace LANVATO.Framework
 			int i
 			)
 		 {
-			return null;
+			// The largest value that still fits is written first: 1994 gives M, CM, XC, IV.
+			int[] values = {1000, 900, 500, 400, 100, 90, 50, 40, 10, 9, 5, 4, 1};
+			string[] numerals = {"M", "CM", "D", "CD", "C", "XC", "L", "XL", "X", "IX", "V", "IV", "I"};
+			StringBuilder sb = new StringBuilder();
+			for (int j = 0; j < values.Length; j++)
+			{
+				while (i >= values[j])
+				{
+					sb.Append(numerals[j]);
+					i -= values[j];
+				}
+			}
+			return sb.ToString();
 		}
 		
 		/// <summary>
@@ -115,13 +127,15 @@ namespace LANVATO.Framework
 			sb.Replace("M", "Ⅿ");
 			
 			int i = 0;
+			int previous = 0;
 			s = sb.ToString();
 			char[] ch = s.ToCharArray();
 			// Each replaced character adds its fixed value and every other character adds nothing.
 			// For example "XIV" becomes "XⅣ", then "ⅩⅣ", giving 10 + 4 = 14. An empty string gives
-			// 0.
+			// 0. A value written before a larger one is subtracted instead: "XL" gives 50 - 10.
 			foreach (char c in ch)
 			{
+				int before = i;
 				switch (c)
 				{
 					case 'Ⅰ':
@@ -188,6 +202,10 @@ namespace LANVATO.Framework
 						i += 1000;
 						break;
 				}
+				int value = i - before;
+				if (previous < value)
+					i -= 2 * previous;
+				previous = value;
 			}
 			return i;
 		}

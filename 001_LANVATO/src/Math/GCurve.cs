@@ -85,9 +85,8 @@ namespace LANVATO.Math
 		{
 			get
 			{
-				// Returns the sum of squares without taking a root. For example, (3,4) gives 25,
-				// not 5.
-				return X*X+Y*Y;
+				// The length of the radius vector. For example, (3,4) gives 5.
+				return System.Math.Sqrt(X*X+Y*Y);
 			}
 		}
 
@@ -183,7 +182,7 @@ namespace LANVATO.Math
 		/// </summary>
 		public Straight(gPoint Point1,gPoint Point2)
 		{
-			Framework.VulgarDecimal t = new LANVATO.Framework.VulgarDecimal((int)(Point2.Y - Point1.Y),(int)(Point1.X - Point2.Y));
+			Framework.VulgarDecimal t = new LANVATO.Framework.VulgarDecimal((int)(Point2.Y - Point1.Y),(int)(Point1.X - Point2.X));
 			Framework.VulgarDecimal g = new LANVATO.Framework.VulgarDecimal(-(int)(Point2.X * t.Numerator + Point2.Y * t.Denominator),t.Denominator);  // g = -(x2*t + y2);
 			t.Cancellation();
 			Framework.VulgarDecimal uv = t * g;
@@ -199,7 +198,8 @@ namespace LANVATO.Math
 			}
 			aa = uv.Numerator * g.Denominator;
 			bb = g.Numerator * uv.Denominator;
-			cc = uv.Numerator * g.Denominator;
+			// The line is t*x + y + g = 0 scaled by b, so c is b*g.
+			cc = bb * g.Numerator / g.Denominator;
 			kk = -aa/bb;
 			dd = -cc/bb;
 		}
@@ -494,13 +494,14 @@ namespace LANVATO.Math
 			ab=AB;
 			ac=AC;
 			bac=BAC;
-			// The angles at B and C are always set to Degree(1), whatever the inputs are.
-			abc=new Framework.Degree(1);
-			acb=new Framework.Degree(1);
 
 			// Law of cosines gives BC from AB, AC and the angle between them. For example, 3, 4
 			// and a cosine of 0 give 5. Only the length is kept, so BC lies on Ox from the origin.
 			bc=new Segment(System.Math.Sqrt(AB.Length*AB.Length + AC.Length*AC.Length - 2*AB.Length*AC.Length*AlGeo.cos(BAC)));
+			// The same law, read the other way, gives the angles at B and C from the three sides.
+			double BC=bc.Length;
+			abc=Framework.Degree.FromRadian(System.Math.Acos((AB.Length*AB.Length + BC*BC - AC.Length*AC.Length)/(2*AB.Length*BC)));
+			acb=Framework.Degree.FromRadian(System.Math.Acos((AC.Length*AC.Length + BC*BC - AB.Length*AB.Length)/(2*AC.Length*BC)));
 		}
 
 		private Segment ab,bc,ac;
