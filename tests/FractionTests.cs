@@ -7,20 +7,23 @@ namespace Tests
 	public class FractionTests
 	{
 		// A fraction box holds its numerator, the line and its denominator; a mixed number box
-		// holds the whole part before them.
+		// holds the whole part and a fraction box.
 		static void Write(Form1 form, string box, params string[] parts)
 		{
 			Control.ControlCollection boxes = form.Get<Control>(box).Controls;
-			int first = parts.Length == 3 ? 1 : 0;
-			if (first == 1) boxes[0].Text = parts[0];
-			boxes[first].Text = parts[first];
-			boxes[first + 2].Text = parts[first + 1];
+			if (parts.Length == 3)
+			{
+				boxes[0].Text = parts[0];
+				boxes = boxes[1].Controls;
+			}
+			boxes[0].Text = parts[parts.Length - 2];
+			boxes[2].Text = parts[parts.Length - 1];
 		}
 
 		static string Read(Form1 form, string box)
 		{
 			Control.ControlCollection boxes = form.Get<Control>(box).Controls;
-			return boxes.Count == 3 ? boxes[0].Text + "/" + boxes[2].Text : boxes[0].Text + " " + boxes[1].Text + "/" + boxes[3].Text;
+			return boxes.Count == 3 ? boxes[0].Text + "/" + boxes[2].Text : boxes[0].Text + " " + boxes[1].Controls[0].Text + "/" + boxes[1].Controls[2].Text;
 		}
 
 		static Form1 Open()

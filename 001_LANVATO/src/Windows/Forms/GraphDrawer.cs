@@ -71,7 +71,7 @@ namespace LANVATO.Windows.Forms
 			g.DrawLine(Pens.Black, x0, 0, x0, Height);
 			using (Font font = new Font(FontFamily.GenericSansSerif, 6))
 			{
-				for (int i = (0 - x0) / Unit - 1; i <= (Width - x0) / Unit + 1; i++)
+				for (int i = -x0 / Unit - 1; i <= (Width - x0) / Unit + 1; i++)
 				{
 					g.DrawLine(Pens.Black, x0 + i * Unit, y0 - 3, x0 + i * Unit, y0 + 3);
 					if (i != 0) g.DrawString(Convert.ToString(i), font, Brushes.Black, x0 + i * Unit - 4, y0 + 4);

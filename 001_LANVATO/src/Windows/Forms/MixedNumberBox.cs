@@ -11,18 +11,13 @@ namespace LANVATO.Windows.Forms
 	public class MixedNumberBox : UserControl
 	{
 		private TextBox tbNumber = new TextBox();
-		private TextBox tbNumerator = new TextBox();
-		private TextBox tbDenominator = new TextBox();
+		private VulgarDecimalBox vdbFraction = new VulgarDecimalBox();
 
 		public MixedNumberBox()
 		{
-			Label line = new Label();
 			tbNumber.SetBounds(0, 14, 30, 20);
-			tbNumerator.SetBounds(35, 0, 40, 20);
-			line.SetBounds(35, 23, 40, 2);
-			line.BackColor = Color.Black;
-			tbDenominator.SetBounds(35, 28, 40, 20);
-			Controls.AddRange(new Control[] { tbNumber, tbNumerator, line, tbDenominator });
+			vdbFraction.Location = new Point(35, 0);
+			Controls.AddRange(new Control[] { tbNumber, vdbFraction });
 			Size = new Size(75, 48);
 		}
 
@@ -34,13 +29,13 @@ namespace LANVATO.Windows.Forms
 		{
 			get
 			{
-				return new MixedNumber(Convert.ToInt32(tbNumber.Text), Convert.ToInt32(tbNumerator.Text), Convert.ToInt32(tbDenominator.Text));
+				VulgarDecimal fraction = vdbFraction.Value;
+				return new MixedNumber(Convert.ToInt32(tbNumber.Text), fraction.Numerator, fraction.Denominator);
 			}
 			set
 			{
 				tbNumber.Text = Convert.ToString(value.Number);
-				tbNumerator.Text = Convert.ToString(value.Numerator);
-				tbDenominator.Text = Convert.ToString(value.Denominator);
+				vdbFraction.Value = new VulgarDecimal(value.Numerator, value.Denominator);
 			}
 		}
 
@@ -49,7 +44,8 @@ namespace LANVATO.Windows.Forms
 		/// </summary>
 		public void Clear()
 		{
-			tbNumber.Text = tbNumerator.Text = tbDenominator.Text = "";
+			tbNumber.Text = "";
+			vdbFraction.Clear();
 		}
 	}
 }
