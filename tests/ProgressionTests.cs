@@ -34,8 +34,10 @@ namespace Tests
 		{
 			using (var form = Window.Open())
 			{
-				form.Press("menuItem11", "button16");
+				form.Press("menuItem11");
 				Panel extra = form.Get<Panel>("ArithmAdditional");
+				Assert.Equal(new Point(5, 270), extra.Location);
+				form.Press("button16");
 				Assert.Equal(new Point(5, 10), extra.Location);
 				Assert.Equal(0, form.Controls.GetChildIndex(extra));
 				form.Write("textBox18", "3");
@@ -108,7 +110,9 @@ namespace Tests
 		{
 			using (var form = Window.Open())
 			{
-				form.Press("menuItem22", "button24");
+				form.Press("menuItem22");
+				Assert.Equal(new Point(5, 270), form.Get<Panel>("GeomPrAdd").Location);
+				form.Press("button24");
 				Assert.Equal(new Point(5, 10), form.Get<Panel>("GeomPrAdd").Location);
 				form.Write("textBox37", "3");
 				form.Write("textBox36", "2");
