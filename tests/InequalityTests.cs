@@ -65,6 +65,23 @@ namespace Tests
 		}
 
 		[Theory]
+		[InlineData(">", "≥", "(1; +∞)")]
+		[InlineData("≤", "<", "(-∞; 1)")]
+		public void ASharedEndOfASystemIsIncludedOnlyWhereBothInequalitiesIncludeIt(string first, string second, string answer)
+		{
+			using (var form = Window.Open())
+			{
+				form.Press("menuItem26");
+				form.Write("textBox63", "1");
+				Choose(form, "comboBox3", first);
+				form.Write("textBox66", "1");
+				Choose(form, "comboBox4", second);
+				form.Press("button39");
+				Assert.Equal(answer, form.Read("textBox62"));
+			}
+		}
+
+		[Theory]
 		[InlineData("1", "7", "(0; 3)")]
 		[InlineData("7", "1", "")]
 		public void ADoubleInequalityIsSolvedWhenItsEndsAgreeWithTheSign(string left, string right, string answer)

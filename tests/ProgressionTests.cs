@@ -57,6 +57,23 @@ namespace Tests
 		}
 
 		[Theory]
+		[InlineData("menuItem11", "button16", "textBox18", "textBox15", "textBox16", "textBox17", "button15", "textBox14")]
+		[InlineData("menuItem22", "button24", "textBox37", "textBox36", "textBox35", "textBox34", "button21", "textBox29")]
+		public void TheSumFromTheFirstTermToItselfIsTheFirstTerm(string menu, string extra, string first, string step, string from, string to, string sum, string result)
+		{
+			using (var form = Window.Open())
+			{
+				form.Press(menu, extra);
+				form.Write(first, "3");
+				form.Write(step, "2");
+				form.Write(from, "1");
+				form.Write(to, "1");
+				form.Press(sum);
+				Assert.Equal("3", form.Read(result));
+			}
+		}
+
+		[Theory]
 		[InlineData("menuItem11", "pictureBox47", "panel1", "button27")]
 		[InlineData("menuItem22", "pictureBox48", "panel2", "button28")]
 		public void TheQuestionMarkShowsTheFormulas(string menu, string question, string formulas, string close)

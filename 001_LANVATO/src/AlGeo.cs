@@ -15,7 +15,7 @@ namespace LANVATO
 			{
 				double d1, d2;
 				//Несколько очевидных случаев.
-				if (a == 0 && b != 0 && c != 0)
+				if (a == 0 && b != 0)
 				{
 					// With a = 0 the equation is linear: bx = -c.
 					d1 = d2 = LinearEquation(b, -c);
@@ -583,9 +583,9 @@ namespace LANVATO
 			public static bool IsNatural(double d)
 			{
 				// Relies on the current culture's text form: any positive value whose text has no
-				// comma counts as natural.
+				// decimal separator counts as natural.
 				string sD = Convert.ToString(d);
-				if (sD.IndexOf(',') == -1 && d > 0)
+				if (sD.IndexOf(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator) == -1 && d > 0)
 					return true;
 				else
 					return false;

@@ -12,7 +12,8 @@ namespace LANVATO
 		{
 			public Interval(double dLeft, bool incLeft, double dRight, bool incRight)
 			{
-				if(dFrom <= dTo)
+				// NaN ends, as in Interval.Null, pass the check.
+				if(!(dLeft > dRight))
 				{
 					dFrom = dLeft;
 					dTo = dRight;
@@ -148,10 +149,15 @@ namespace LANVATO
             /// <returns>Интервал содержащий точки пересечения</returns>
             public static Interval operator *(Interval left, Interval right)
             {
+                // The empty interval meets nothing. Its NaN ends would fail every test below.
+                if (left == Null || right == Null)
+                    return Null;
                 // Handles the case where left overlaps the start of right, giving [right.Left;
-                // left.Right]. For example, (0;5) * (3;8) gives (3;5).
+                // left.Right]. For example, (0;5) * (3;8) gives (3;5). An end shared by both
+                // intervals is included only if both include it.
                 if (left.RightEnd > right.LeftEnd && left.RightEnd <= right.RightEnd && left.LeftEnd <= right.LeftEnd)
-                    return new Interval(right.LeftEnd, right.LeftEndIncluding, left.RightEnd, left.RightEndIncluding);
+                    return new Interval(right.LeftEnd, right.LeftEndIncluding && (left.LeftEnd < right.LeftEnd || left.LeftEndIncluding),
+                        left.RightEnd, left.RightEndIncluding && (left.RightEnd < right.RightEnd || right.RightEndIncluding));
                 else if (right.LeftEnd == left.RightEnd)
                 {
                     // Touching at one point gives a single-point interval only if both touching
@@ -162,9 +168,9 @@ namespace LANVATO
                     return Interval.Null;
                 }
                 else if (right.LeftEnd <= left.LeftEnd && right.RightEnd >= left.RightEnd)
-                    return left;
+                    return new Interval(left.LeftEnd, left.LeftEndIncluding, left.RightEnd, left.RightEndIncluding && (left.RightEnd < right.RightEnd || right.RightEndIncluding));
                 else if (right.LeftEnd >= left.LeftEnd && right.RightEnd <= left.RightEnd)
-                    return right;
+                    return new Interval(right.LeftEnd, right.LeftEndIncluding && (left.LeftEnd < right.LeftEnd || left.LeftEndIncluding), right.RightEnd, right.RightEndIncluding);
                 else if (right.LeftEnd > left.RightEnd)
                     return Interval.Null;
                 else

@@ -28,13 +28,17 @@ namespace LANVATO.Chars
 			this.FromBox=from;
 			this.ToBox=to;
 			this.tmr=new Timer();
-			// The tick handler reads AutoPasteFromClipboard on every tick, so clearing that flag
-			// stops the pasting even though the timer keeps running.
+			// The timer runs only while AutoPasteFromClipboard is true.
 			this.tmr.Tick+=delegate(object a,EventArgs b)
 			{
 				// Writing FromBox.Text does not translate by itself; the caller must still call
-				// Translate to refresh ToBox.
-				if(this.AutoPasteFromClipboard) this.FromBox.Text=Clipboard.GetText();
+				// Translate to refresh ToBox. A clipboard held by another process is skipped
+				// until the next tick.
+				try
+				{
+					if(this.AutoPasteFromClipboard) this.FromBox.Text=Clipboard.GetText();
+				}
+				catch{}
 			};
 		}
 		/// <summary>
@@ -399,9 +403,8 @@ namespace LANVATO.Chars
 		/// </summary>
 		public bool AutoPasteFromClipboard
 		{
-			// Setting this property starts the timer with either value, and nothing shown ever
-			// stops it.
-			set{this.bPaste=value;this.tmr.Start();}
+			// true starts the timer and false stops it.
+			set{this.bPaste=value;this.tmr.Enabled=value;}
 			get{return this.bPaste;}
 		}
 		/// <summary>

@@ -294,10 +294,9 @@ namespace LANVATO.Framework
 			double d
 			)
 		{
-			string obj = Convert.ToString(d);
-			// Only a comma is looked for as the decimal separator. This matches the text
-			// Convert.ToString gives under cultures that write decimals with a comma.
-			int commaIndex = obj.IndexOf(',');
+			// Written with a dot and without an exponent, whatever the culture.
+			string obj = d.ToString("0.###############", System.Globalization.CultureInfo.InvariantCulture);
+			int commaIndex = obj.IndexOf('.');
 			// Целая часть.
 			string wholePart = (commaIndex == -1) ? obj : obj.Substring(0, commaIndex);
 			// Дробная часть.
@@ -305,7 +304,7 @@ namespace LANVATO.Framework
 
 			// Длина дробной части.
 			int decPartLength = decPart.Length;	
-			// Example: 12,5 gives wholePart "12" and decPart "5" of length 1.
+			// Example: 12.5 gives wholePart "12" and decPart "5" of length 1.
 			int wp = Convert.ToInt32(wholePart);
 			
 			// The fraction becomes seconds: 5 * 3600 / 10^1 = 1800. For 12,5 the angle starts as
@@ -313,7 +312,7 @@ namespace LANVATO.Framework
 			this.s = Convert.ToInt32(Convert.ToDouble(decPart) * 3600 / System.Math.Pow(10, decPartLength));
 			m = 0;
 
-			// The StartsWith test is needed for values such as -0,5. There wp is 0, so the sign
+			// The StartsWith test is needed for values such as -0.5. There wp is 0, so the sign
 			// would otherwise be lost.
 			if (wp < 0 || wholePart.StartsWith("-"))
 			{
@@ -428,7 +427,10 @@ namespace LANVATO.Framework
 			Degree dRight
 			)
 		{
-			// Equality compares signed totals in seconds. So 1° and 60' are equal.
+			// Equality compares signed totals in seconds. So 1° and 60' are equal. A null Degree
+			// equals only null.
+			if ((object)dLeft == null || (object)dRight == null)
+				return (object)dLeft == (object)dRight;
 			int leftIntD = dLeft.intD * Convert.ToInt32(System.Math.Pow(-1, Convert.ToInt32(dLeft.flagNeg)));
 			int rightIntD = dRight.intD * Convert.ToInt32(System.Math.Pow(-1, Convert.ToInt32(dRight.flagNeg)));
 			return(leftIntD == rightIntD);

@@ -468,8 +468,8 @@ namespace LANVATO.Framework
 		}
 
 		public override int GetHashCode(){
-			// The product is 0 whenever any part is 0. For example, 2 0/3 hashes to 0.
-			return Numerator * Denominator * Number;
+			// Hashes the value, so that numbers equal under == hash alike.
+			return ((VulgarDecimal)this).GetHashCode();
 		}
 
 		

@@ -456,8 +456,8 @@ namespace LANVATO.Framework
 			VulgarDecimal vm
 			)
 		{
-			// Adds 1 to the numerator, not to the value, e.g. 1/3 becomes 2/3.
-			VulgarDecimal result = new VulgarDecimal(vm.Numerator + 1, vm.Denominator);
+			// Adds 1 to the value, e.g. 1/3 becomes 4/3.
+			VulgarDecimal result = new VulgarDecimal(vm.Numerator + vm.Denominator, vm.Denominator);
 			result.Cancellation();
 			return result;
 		}
@@ -467,7 +467,7 @@ namespace LANVATO.Framework
 			VulgarDecimal vm
 			)
 		{
-			VulgarDecimal result = new VulgarDecimal(vm.Numerator - 1, vm.Denominator);
+			VulgarDecimal result = new VulgarDecimal(vm.Numerator - vm.Denominator, vm.Denominator);
 			result.Cancellation();
 			return result;
 		}
@@ -602,7 +602,8 @@ namespace LANVATO.Framework
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return Numerator * Denominator;
+			// Hashes the value, as == compares it, so 1/2 and 2/4 hash alike.
+			return ((decimal)this).GetHashCode();
 		}
 
 		/// <summary>

@@ -142,7 +142,7 @@ namespace LANVATO.Math
 			if ((nFrom < 1) || (nTo < 1))
 				throw new Exception();
 			else
-				if ((nFrom == 1) && (nTo > 1))
+				if (nFrom == 1)
 					return S(nTo);
 				else
 					return S(nTo) - S(nFrom - 1);

@@ -293,11 +293,7 @@ namespace LANVATO.Math
 			}
 		}
 
-		/// <summary>
-		/// Hides object.ToString without overriding it, so a call through an object reference skips
-		/// this format.
-		/// </summary>
-		public string ToString()
+		public override string ToString()
 		{
 			// A negative b prints as "+ -3", because the sign is not split out as it is in the
 			// quadratic format.

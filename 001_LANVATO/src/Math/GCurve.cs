@@ -182,24 +182,11 @@ namespace LANVATO.Math
 		/// </summary>
 		public Straight(gPoint Point1,gPoint Point2)
 		{
-			Framework.VulgarDecimal t = new LANVATO.Framework.VulgarDecimal((int)(Point2.Y - Point1.Y),(int)(Point1.X - Point2.X));
-			Framework.VulgarDecimal g = new LANVATO.Framework.VulgarDecimal(-(int)(Point2.X * t.Numerator + Point2.Y * t.Denominator),t.Denominator);  // g = -(x2*t + y2);
-			t.Cancellation();
-			Framework.VulgarDecimal uv = t * g;
-			if(uv.Numerator<0 && uv.Denominator<0)
-			{
-				uv.Numerator = -uv.Numerator;
-				uv.Denominator = -uv.Denominator; 
-			}
-			else if(uv.Numerator>0 && uv.Denominator<0)
-			{
-				uv.Numerator = -uv.Numerator;
-				uv.Denominator = -uv.Denominator; 
-			}
-			aa = uv.Numerator * g.Denominator;
-			bb = g.Numerator * uv.Denominator;
-			// The line is t*x + y + g = 0 scaled by b, so c is b*g.
-			cc = bb * g.Numerator / g.Denominator;
+			// (y2 - y1)x + (x1 - x2)y + x2*y1 - x1*y2 = 0 holds at both points, whatever their
+			// coordinates.
+			aa = Point2.Y - Point1.Y;
+			bb = Point1.X - Point2.X;
+			cc = Point2.X * Point1.Y - Point1.X * Point2.Y;
 			kk = -aa/bb;
 			dd = -cc/bb;
 		}

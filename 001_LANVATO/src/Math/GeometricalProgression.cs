@@ -99,6 +99,9 @@ namespace LANVATO.Math
 			if (n == 1)
 				return b1;
 			else
+			if (q == 1)
+				return b1 * n;
+			else
 				return b1 * (System.Math.Pow(q, n) - 1)/(q - 1);
 		}
 		
@@ -113,7 +116,7 @@ namespace LANVATO.Math
 			if ((nFrom < 1) || (nTo < 1))
 				throw new Exception();
 			else
-				if ((nFrom == 1) && (nTo > 1))
+				if (nFrom == 1)
 					return S(nTo);
 				else
 					return S(nTo) - S(nFrom - 1);
