@@ -13,7 +13,7 @@ namespace Tests
 			{ "6", "pb6" }, { "7", "pb7" }, { "8", "pb8" }, { "9", "pb9" }, { ",", "pbtck" }, { "+", "pbpl" },
 			{ "-", "pbmin" }, { "*", "pbumn" }, { "/", "pbdel" }, { "=", "pbrav" }, { "√", "pbsqrt" },
 			{ "±", "pbPlMn" }, { "x^y", "pictureBox3" }, { "n!", "btFact" }, { "∛", "pictureBox28" },
-			{ "1/x", "pictureBox27" }, { "%", "pictureBox22" }, { "⌫", "pictureBox5" },
+			{ "1/x", "pictureBox27" }, { "%", "pictureBox22" }, { "⌫", "pictureBox5" }, { "C", "menuItem1" },
 		};
 
 		static readonly Dictionary<string, string> AngleKeys = new Dictionary<string, string>
@@ -22,7 +22,8 @@ namespace Tests
 			{ "4", "pictureBox11" }, { "5", "pictureBox8" }, { "6", "pictureBox7" }, { "7", "pictureBox25" },
 			{ "8", "pictureBox14" }, { "9", "pictureBox6" }, { "°", "pictureDeg" }, { "'", "pictureMin" },
 			{ "\"", "pictureSec" }, { "+", "pictureBox40" }, { "-", "pictureBox41" }, { "*", "pictureBox12" },
-			{ "=", "pictureBox39" }, { "sin", "pictureBox42" },
+			{ "=", "pictureBox39" }, { "sin", "pictureBox42" }, { "tg", "pictureBox43" }, { "ctg", "pictureBox44" },
+			{ "C", "menuItem1" },
 		};
 
 		[Fact]
@@ -47,6 +48,7 @@ namespace Tests
 		[InlineData("5 0 / 2 0 0 %", "25")]
 		[InlineData("5 ±", "-5")]
 		[InlineData("1 2 3 ⌫", "12")]
+		[InlineData("2 * 3 C 7 + 1 =", "8")]
 		public void CalculatorKeysWorkOnTheDisplay(string keys, string display)
 		{
 			using (var form = Window.Open())
@@ -73,6 +75,10 @@ namespace Tests
 		[InlineData("9 0 ° - 4 5 ° 3 0 ' =", "44° 30'")]
 		[InlineData("3 0 ° sin", "0,5")]
 		[InlineData("2 0 ° * 3 =", "60°")]
+		[InlineData("3 0 ° - C 2 0 ° - 5 ° =", "15°")]
+		[InlineData("5 0 ° - 2 0 ° sin", "0,5")]
+		[InlineData("6 0 ° - 1 5 ° tg", "1")]
+		[InlineData("5 0 ° - 5 ° ctg", "1")]
 		public void AngleKeysWorkOnTheAngleDisplay(string keys, string display)
 		{
 			using (var form = Window.Open())

@@ -42,6 +42,26 @@ namespace Tests
 			}
 		}
 
+		[Theory]
+		[InlineData("1", "2", "3", "2", "4", "6", "R", "(3 - 1x):2")]
+		[InlineData("a", "", "3", "", "", "1", "", "")]
+		public void ADependentSystemGivesYThroughXAndAWordGivesNothing(string kx1, string ky1, string c1, string kx2, string ky2, string c2, string x, string y)
+		{
+			using (var form = Window.Open())
+			{
+				form.Press("menuItem13", "pictureBox32", "pictureBox33");
+				form.Write("tkx1", kx1);
+				form.Write("tky1", ky1);
+				form.Write("tkc1", c1);
+				form.Write("tkx2", kx2);
+				form.Write("tky2", ky2);
+				form.Write("tkc2", c2);
+				form.Press("button11");
+				Assert.Equal(x, form.Read("xRes"));
+				Assert.Equal(y, form.Read("yRes"));
+			}
+		}
+
 		[Fact]
 		public void AQuadraticEquationWithAnOddSecondCoefficientShowsItsRootsAndVieta()
 		{
@@ -103,6 +123,16 @@ namespace Tests
 				form.Press("pictureBox53", "button37");
 				Assert.Equal(new[] { "2", "-2", "1", "-1" }, new[] { "textBox55", "textBox56", "textBox32", "textBox60" }.Select(form.Read));
 				Assert.Contains("числа 4 и 1", form.Read("label136"));
+			}
+		}
+
+		[Fact]
+		public void ABiquadraticEquationsBlankMiddleCoefficientTakesItsSign()
+		{
+			using (var form = Window.Open())
+			{
+				form.Press("menuItem15", "button37");
+				Assert.Contains("y²-1y - числа 1 и 0", form.Read("label136"));
 			}
 		}
 

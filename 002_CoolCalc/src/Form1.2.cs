@@ -641,8 +641,8 @@ namespace CoolCalc
 						{
 							dTemp=d;
 							d=new Degree(label47.Text);
-							// The result is the displayed angle minus the stored one.
-							d=d-dTemp; 
+							// The result is the stored angle minus the displayed one.
+							d=dTemp-d; 
 							label47.Text=d.ToString();
 							dTemp=new Degree(0,0,0);
 							break;
@@ -708,7 +708,7 @@ namespace CoolCalc
 						{
 							dTemp=d;
 							d=new Degree(label47.Text);
-							d=d-dTemp; 
+							d=dTemp-d; 
 							label47.Text=d.ToString();
 							dTemp=new Degree(0,0,0);
 							break;
@@ -768,7 +768,7 @@ namespace CoolCalc
 						{
 							dTemp=d;
 							d=new Degree(label47.Text);
-							d=d-dTemp; 
+							d=dTemp-d; 
 							label47.Text=d.ToString();
 							dTemp=new Degree(0,0,0);
 							break;
@@ -828,7 +828,7 @@ namespace CoolCalc
 						{
 							dTemp=d;
 							d=new Degree(label47.Text);
-							d=d-dTemp; 
+							d=dTemp-d; 
 							label47.Text=d.ToString();
 							dTemp=new Degree(0,0,0);
 							break;

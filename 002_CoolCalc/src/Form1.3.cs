@@ -943,6 +943,8 @@ namespace CoolCalc
                 l = 0;
                 lTemp = 0;
                 iKolZif = 0;
+                bFirstClick = true;
+                Op = Operator.Null;
             }
             // в противном случае, если перед нами десятичная дробь
             else if (PanelNow == VDecimal)
@@ -1123,6 +1125,8 @@ namespace CoolCalc
                 d = new Degree(0);
                 dTemp = new Degree(0);
                 sDeg = "";
+                bFirstClickDeg = true;
+                OpDeg = Operator.Null;
                 pictureDeg.Enabled = pictureMin.Enabled = pictureSec.Enabled = true;
                 pictureDeg.Normal = Resource1.Degree;
                 pictureMin.Normal = Resource1.Minutes;
@@ -1210,6 +1214,8 @@ namespace CoolCalc
                 sb.Remove(sb.Length - 1, 1);
                 num = sb.ToString();
                 label1.Text = num;
+                // A deleted comma may be typed again.
+                bTck = num.IndexOf(',') != -1;
             }
             catch { } 
         }

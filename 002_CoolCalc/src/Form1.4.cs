@@ -128,10 +128,9 @@ namespace CoolCalc
 					{
 						if (D == 0)
 						{
-							label9.Visible = false;
-							label10.Visible = false;
-							label15.Visible = false;
-							label11.Visible = false;
+							label4.Visible = false;
+							label3.Visible = false;
+							label45.Visible = false;
 							tx2.Visible = false;
 							label16.Text = "Так как дискриминант равен нулю, то у уравнения одно решение. Считаем его по формуле: \nx = (-b " + '±' + " " + '√' + "D):(2a)";
 						}
@@ -634,7 +633,7 @@ namespace CoolCalc
 				{ c2 = Convert.ToDouble(tkc2.Text); }
 			}
 			catch
-			{}
+			{ return; }
 			y1 = LANVATO.Math.AlGeo.SystemOfEquations(kx1, ky1, c1, kx2, ky2, c2, LANVATO.Math.SystemOfEquationsType.TwoAdditions, true);
 			y2 = LANVATO.Math.AlGeo.SystemOfEquations(kx1, ky1, c1, kx2, ky2, c2, LANVATO.Math.SystemOfEquationsType.TwoAdditions, false);
 
@@ -651,7 +650,7 @@ namespace CoolCalc
 			{ stroka1=" + " + -kx1; }
 
 			if (yRes.Text == "NaN")
-			{yRes.Text = "(" + c1 + stroka + "x):" + ky1;}
+			{yRes.Text = "(" + c1 + stroka1 + "x):" + ky1;}
 			// NaN for x means any real x fits, shown as "R". An infinite x means the system has no
 			// solution, and both results say so.
 			if (xRes.Text == "NaN")

@@ -24,7 +24,7 @@ namespace CoolCalc
 				if (a!=0.0)
 				{
 					double b; //Primary coefficient.
-					if (textBox58.Text=="") b=1.0;
+					if (textBox58.Text=="") b=(o9==Operator.Plus)?1.0:-1.0;
 					else if (o9==Operator.Plus) b=Convert.ToDouble(textBox58.Text);
 					else b=-Convert.ToDouble(textBox58.Text);
 					double c; //Free member.
@@ -73,7 +73,7 @@ namespace CoolCalc
 						if (x3==x4) 
 						{
 							textBox56.Visible=false;
-							label120.Visible=label121.Visible=label126.Visible=false;
+							label123.Visible=label124.Visible=label125.Visible=false;
 						}
 					}
 					else if (y2<0.0)

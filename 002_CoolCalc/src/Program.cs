@@ -4,7 +4,7 @@ using System.Threading;
 using System.Windows.Forms;
 namespace CoolCalc {
   internal static class Program {	
-    [MTAThread]
+    [STAThread]
     private static void Main() {		
       UseRussianCulture();
       // Application.Run returns only when Form1 closes, ending the program.
