@@ -552,7 +552,7 @@ namespace CoolCalc
 		private void button11_Click(object sender, EventArgs e)
 		{
 			double c1=0, c2=0, kx1=0, kx2=0, ky1=0, ky2=0, y1=0, y2=0;
-			string stroka,stroka1;
+			string stroka1;
 			try
 			{
 				// Same defaults as the single equations: an empty x coefficient means 1, a lone
@@ -640,10 +640,6 @@ namespace CoolCalc
 			xRes.Text = Convert.ToString(y1);
 			yRes.Text = Convert.ToString(y2);
 
-			if (ky1 > 0)
-			{ stroka=" - " + ky1; }
-			else
-			{ stroka=" + " + -ky1; }
 			if (kx1 > 0)
 			{ stroka1=" - " + kx1; }
 			else
