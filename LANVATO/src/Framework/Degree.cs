@@ -295,12 +295,12 @@ namespace LANVATO.Framework
 			)
 		{
 			// Written with a dot and without an exponent, whatever the culture.
-			string obj = d.ToString("0.###############", System.Globalization.CultureInfo.InvariantCulture);
-			int commaIndex = obj.IndexOf('.');
+			string number = d.ToString("0.###############", System.Globalization.CultureInfo.InvariantCulture);
+			int pointIndex = number.IndexOf('.');
 			// Целая часть.
-			string wholePart = (commaIndex == -1) ? obj : obj.Substring(0, commaIndex);
+			string wholePart = (pointIndex == -1) ? number : number.Substring(0, pointIndex);
 			// Дробная часть.
-			string decPart = (commaIndex == -1) ? "0" : obj.Substring(commaIndex + 1);
+			string decPart = (pointIndex == -1) ? "0" : number.Substring(pointIndex + 1);
 
 			// Длина дробной части.
 			int decPartLength = decPart.Length;	

@@ -84,32 +84,32 @@ namespace LANVATO.Framework
 		}
 
 		/// <summary>
-		/// An unsupported base leaves num1 at 0 and returns "0". Text that is out of range for
+		/// An unsupported base leaves iNumber at 0 and returns "0". Text that is out of range for
 		/// Int32 makes Convert throw.
 		/// </summary>
 		public static string ToBinary(string strNumber,int iFormatFrom)
 		{
-            int num1=0;
+            int iNumber=0;
 
 			switch(iFormatFrom)
 			{
 				case 8:
-                    num1=Convert.ToInt32(strNumber,8);
+                    iNumber=Convert.ToInt32(strNumber,8);
 					break;
 				case 10:
-                    num1=Convert.ToInt32(strNumber,10);
+                    iNumber=Convert.ToInt32(strNumber,10);
 					break;
 				case 2:
-					num1=Convert.ToInt32(strNumber,2);
+					iNumber=Convert.ToInt32(strNumber,2);
 					break;
 				case 16:
-                    num1=Convert.ToInt32(strNumber,16);
+                    iNumber=Convert.ToInt32(strNumber,16);
 					break;
 			}
 
 			// Convert.ToString with base 2, 8 or 16 returns a negative Int32 in two's complement,
 			// so -1 becomes 32 ones.
-			string strNumberBinary=Convert.ToString(num1,2);
+			string strNumberBinary=Convert.ToString(iNumber,2);
 
 			return strNumberBinary;
 		}
@@ -117,75 +117,75 @@ namespace LANVATO.Framework
 		public static string ToOctal(string strNumber,int iFormatFrom)
 		{
 			string strNumberOct="";
-			int num1=0;
+			int iNumber=0;
 
 			switch(iFormatFrom)
 			{
 				case 2:
-					num1=Convert.ToInt32(strNumber,2);
+					iNumber=Convert.ToInt32(strNumber,2);
 					break;
 				case 10:
-					num1=Convert.ToInt32(strNumber,10);
+					iNumber=Convert.ToInt32(strNumber,10);
 					break;
 				case 8:
-					num1=Convert.ToInt32(strNumber,8);
+					iNumber=Convert.ToInt32(strNumber,8);
 					break;
 				case 16:
-					num1=Convert.ToInt32(strNumber,16);
+					iNumber=Convert.ToInt32(strNumber,16);
 					break;
 			}
 
-			strNumberOct=Convert.ToString(num1,8);
+			strNumberOct=Convert.ToString(iNumber,8);
 			return strNumberOct;
 		}
 
 		public static string ToDecimal(string strNumber,int iFormatFrom)
 		{
-			int num1=0;
+			int iNumber=0;
 
 			switch(iFormatFrom)
 			{
 				case 2:
-					num1=Convert.ToInt32(strNumber,2);
+					iNumber=Convert.ToInt32(strNumber,2);
 					break;
 				case 8:
-					num1=Convert.ToInt32(strNumber,8);
+					iNumber=Convert.ToInt32(strNumber,8);
 					break;
 				case 10:
-					num1=Convert.ToInt32(strNumber,10);
+					iNumber=Convert.ToInt32(strNumber,10);
 					break;
 				case 16:
-					num1=Convert.ToInt32(strNumber,16);
+					iNumber=Convert.ToInt32(strNumber,16);
 					break;
 			}
 
 			// Only base 10 keeps a minus sign; for example, "ffffffff" in base 16 gives "-1".
-			string strNumberDecimal=Convert.ToString(num1,10);
+			string strNumberDecimal=Convert.ToString(iNumber,10);
 
 			return strNumberDecimal;
 		}
 
 		public static string ToHexadecimal(string strNumber,int iFormatFrom)
 		{
-            int num1=0;
+            int iNumber=0;
 
 			switch(iFormatFrom)
 			{
 				case 2:
-                    num1=Convert.ToInt32(strNumber,2);
+                    iNumber=Convert.ToInt32(strNumber,2);
 					break;
 				case 8:
-                    num1=Convert.ToInt32(strNumber,8);
+                    iNumber=Convert.ToInt32(strNumber,8);
 					break;
 				case 10:
-                    num1=Convert.ToInt32(strNumber,10);
+                    iNumber=Convert.ToInt32(strNumber,10);
 					break;
 				case 16:
-					num1=Convert.ToInt32(strNumber,16);
+					iNumber=Convert.ToInt32(strNumber,16);
 					break;
 			}
 
-			string strNumberHex=Convert.ToString(num1,16);
+			string strNumberHex=Convert.ToString(iNumber,16);
 
 			return strNumberHex;
 		}
@@ -221,9 +221,7 @@ namespace LANVATO.Framework
 
 		public static double ToDouble(Degree d)
 		{
-			// Converts Degree to Double first and then to double, so the conversion defined on
-			// Degree is the one that runs.
-			return (double)(Double)d;
+			return (double)d;
 		}
 
 		public static double ToRadian(Degree d)

@@ -692,8 +692,7 @@ namespace LANVATO.Framework
 		{
 			// True for any non-zero numerator. Since the denominator is never zero, that means any
 			// non-zero value.
-			VulgarDecimal vmNull = new VulgarDecimal(0,1);
-			return (Numerator != vmNull.Numerator);
+			return (Numerator != 0);
 		}
 
 		public byte ToByte(
@@ -730,7 +729,7 @@ namespace LANVATO.Framework
 			IFormatProvider provider
 			)
 		{
-			return (double)((double)(this));
+			return (double)this;
 		}
 
 		public short ToInt16(
@@ -765,7 +764,7 @@ namespace LANVATO.Framework
 			IFormatProvider provider
 			)
 		{
-			return (float)((float)(this));
+			return (float)this;
 		}
 
 		public object ToType(

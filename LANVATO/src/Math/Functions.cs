@@ -7,20 +7,20 @@ namespace LANVATO.Math
 	/// </summary>
 	public class QuadraticalFunction
 	{
-		private double iA;
-		private double iB;
-		private double iC;
+		private double dA;
+		private double dB;
+		private double dC;
 
 		public QuadraticalFunction(double da,double db,double dc) 
 		{
-			this.iA=da;
-			this.iB=db;
-			this.iC=dc;
+			this.dA=da;
+			this.dB=db;
+			this.dC=dc;
 		}
 
-		public double a {get{return this.iA;}}
-		public double b {get{return this.iB;}}
-		public double c {get{return this.iC;}}
+		public double a {get{return this.dA;}}
+		public double b {get{return this.dB;}}
+		public double c {get{return this.dC;}}
 
 		/// <summary>
 		/// x1orx2 selects which root AlGeo returns, 1 or 2; the caller below treats NaN as "no real
@@ -228,15 +228,15 @@ namespace LANVATO.Math
 
 	public class LinearFunction
 	{
-		private double iK;
-		private double iB;
+		private double dK;
+		private double dB;
 		public LinearFunction(double k,double b)
 		{
-			this.iK=k;
-			this.iB=b;
+			this.dK=k;
+			this.dB=b;
 		}
-		public double k {get{return this.iK;}}
-		public double b {get{return this.iB;}}
+		public double k {get{return this.dK;}}
+		public double b {get{return this.dB;}}
 		/// <summary>
 		/// With k equal to 0, a line lying on Ox returns +∞ and a line parallel to Ox returns NaN.
 		/// </summary>
