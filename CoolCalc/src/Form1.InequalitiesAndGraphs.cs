@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using LANVATO.Unicode;
 
 namespace CoolCalc
 {
@@ -44,9 +45,8 @@ namespace CoolCalc
 					if (c>0.0) sc="+"+c;
 					else if (c<0.0) sc=Convert.ToString(c);
 					else sc="";
-					// (char)178 is the superscript two and (char)8805 is the "≥" sign. y ≥ 0 holds
-					// because y stands for x².
-					label136.Text="Пусть у = x"+(char)178+" (y"+(char)8805+"0).\nКорни уравнения "+a+"y"+(char)178+syop+sc+" - числа "+y1+" и "+y2+".";
+					// y ≥ 0 holds because y stands for x².
+					label136.Text="Пусть у = x"+MathSymbols.Square+" (y"+MathSymbols.GreaterOrEqual+"0).\nКорни уравнения "+a+"y"+MathSymbols.Square+syop+sc+" - числа "+y1+" и "+y2+".";
 					//Calculating roots of Biquadratic equation.
 					double x1=LANVATO.Math.AlGeo.BiquadraticEquation(a,b,c,1),x2=LANVATO.Math.AlGeo.BiquadraticEquation(a,b,c,2),x3=LANVATO.Math.AlGeo.BiquadraticEquation(a,b,c,3),x4=LANVATO.Math.AlGeo.BiquadraticEquation(a,b,c,4);
 					//The Procedure of the output of inoput.
@@ -59,7 +59,7 @@ namespace CoolCalc
 					{
 						label135.Visible=label128.Visible=textBox56.Visible=label121.Visible=label123.Visible=label124.Visible=label125.Visible=label126.Visible=label119.Visible=textBox32.Visible=label120.Visible=textBox60.Visible=false;
 						textBox55.Text="Нет решения";
-						label136.Text="Пусть у = x"+(char)178+" (y"+(char)8805+"0).\nУ уравнения "+a+"y"+(char)178+syop+sc+" нет решения.";
+						label136.Text="Пусть у = x"+MathSymbols.Square+" (y"+MathSymbols.GreaterOrEqual+"0).\nУ уравнения "+a+"y"+MathSymbols.Square+syop+sc+" нет решения.";
 					}
 					else 
 						if (y1<0.0)
@@ -501,11 +501,11 @@ namespace CoolCalc
 				if (a!=0.0)
 				{
 					if (Convert.ToString(x1)=="NaN") 
-						label148.Text="Данный квадратный трехчлен не имеет корней и не раскладывается на множители. График функции\n"+new LANVATO.Math.QuadraticalFunction(a,b,c).ToString()+" не пересекается с осью Ox. Коэффициент при x"+(char)178+" "+((a>0.0)?"больше":"меньше")+" нуля, поэтому ветви параболы направлены "+((a>0.0)?"вверх":"вниз")+". В данном случае решение неравенства зависит от его знака.";
+						label148.Text="Данный квадратный трехчлен не имеет корней и не раскладывается на множители. График функции\n"+new LANVATO.Math.QuadraticalFunction(a,b,c).ToString()+" не пересекается с осью Ox. Коэффициент при x"+MathSymbols.Square+" "+((a>0.0)?"больше":"меньше")+" нуля, поэтому ветви параболы направлены "+((a>0.0)?"вверх":"вниз")+". В данном случае решение неравенства зависит от его знака.";
 					else 
-						label148.Text="Решим это неравенство методом интервалов. Для этого надо разложить квадратный трехчлен на множители. Получаем "+new LANVATO.Math.QuadraticalFunction(a,b,c).ToString(LANVATO.Math.QuadraticalFunctionAppearance.Decomposed).Substring(4)+". Разделим обе части неравенства на коэффициент при x"+(char)178+". Так как это число "+((a>0.0)?"больше":"меньше")+" нуля, то знак неравенства "+((a<0.0)?"меняется на противоположный.":"не меняется.");
+						label148.Text="Решим это неравенство методом интервалов. Для этого надо разложить квадратный трехчлен на множители. Получаем "+new LANVATO.Math.QuadraticalFunction(a,b,c).ToString(LANVATO.Math.QuadraticalFunctionAppearance.Decomposed).Substring(4)+". Разделим обе части неравенства на коэффициент при x"+MathSymbols.Square+". Так как это число "+((a>0.0)?"больше":"меньше")+" нуля, то знак неравенства "+((a<0.0)?"меняется на противоположный.":"не меняется.");
 				}
-				else label148.Text="Так как коэффициент при x"+(char)178+" равен 0, то мы решаем данный пример как обычное линейное неравенство.";
+				else label148.Text="Так как коэффициент при x"+MathSymbols.Square+" равен 0, то мы решаем данный пример как обычное линейное неравенство.";
 				if (a!=0.0)
 				{
 					// NaN never equals itself, so the no-roots case cannot enter this branch and
@@ -516,7 +516,7 @@ namespace CoolCalc
 						label74.Visible=label76.Visible=label75.Visible=label55.Visible=false;
 						label62.Visible=false;
 						label80.Visible=label66.Visible=label71.Visible=true;
-						label80.Text=Convert.ToString((double)x1);
+						label80.Text=Convert.ToString(x1);
 						label66.Text=label71.Text=(a>0.0)?"+":"-";
 					}
 					else if (Convert.ToString(x1)=="NaN")
@@ -540,13 +540,13 @@ namespace CoolCalc
 						// the sign of a.
 						if (a>0.0)
 						{
-							label55.Text=Convert.ToString((double)new LANVATO.Math.QuadraticalFunction(a,b,c).FindNoughts(2));
+							label55.Text=Convert.ToString(new LANVATO.Math.QuadraticalFunction(a,b,c).FindNoughts(2));
 							label62.Text=Convert.ToString(new LANVATO.Math.QuadraticalFunction(a,b,c).FindNoughts(1));
 						}
 						else
 						{
-							label55.Text=Convert.ToString((double)new LANVATO.Math.QuadraticalFunction(a,b,c).FindNoughts(1));
-							label62.Text=Convert.ToString((double)new LANVATO.Math.QuadraticalFunction(a,b,c).FindNoughts(2));
+							label55.Text=Convert.ToString(new LANVATO.Math.QuadraticalFunction(a,b,c).FindNoughts(1));
+							label62.Text=Convert.ToString(new LANVATO.Math.QuadraticalFunction(a,b,c).FindNoughts(2));
 						}
 					}
 				}
@@ -564,8 +564,7 @@ namespace CoolCalc
 					label66.Text=(b>0.0)?"-":"+";
 					label71.Text=(b>0.0)?"+":"-";
 				}
-				LANVATO.Math.Interval[] intervals=new LANVATO.Math.Interval[2];
-				intervals=LANVATO.Math.AlGeo.QuadraticInequality(a,b,c,sign);
+				LANVATO.Math.Interval[] intervals=LANVATO.Math.AlGeo.QuadraticInequality(a,b,c,sign);
 				textBox74.Text=LANVATO.Math.Interval.ArrayToString(intervals);
 				// A "-" from ArrayToString is taken as an empty set of solutions.
 				if (textBox74.Text=="-") textBox74.Text="Нет решения";
