@@ -1005,8 +1005,8 @@ namespace CoolCalc
 			{
 				double a1=System.Convert.ToDouble(textBoxA1.Text);
 				double d=System.Convert.ToDouble(textBoxD.Text);
-				int sr=System.Convert.ToInt32(textBox46.Text);
-				ArPr=new ArithmeticProgression(a1, sr, d);
+				int number=System.Convert.ToInt32(textBox46.Text);
+				ArPr=new ArithmeticProgression(a1, number, d);
 			}
 			catch {}
 		}
@@ -1056,8 +1056,8 @@ namespace CoolCalc
 				// Builds its own ArPr2, so the progression on the main screen is not replaced.
 				double a1=System.Convert.ToDouble(textBox18.Text);
 				double d=System.Convert.ToDouble(textBox15.Text);
-				int sr=System.Convert.ToInt32(textBox48.Text);				
-				ArPr2=new ArithmeticProgression(a1,sr, d);
+				int number=System.Convert.ToInt32(textBox48.Text);				
+				ArPr2=new ArithmeticProgression(a1,number, d);
 				int n=0;
 				int m=0;
 				n=System.Convert.ToInt32(textBox16.Text);
@@ -1095,14 +1095,14 @@ namespace CoolCalc
 			try
 			{
 				// Any parse failure leaves both output boxes unchanged.
-				int s=System.Convert.ToInt32(textBox21.Text);
-				int a1n;
-				double a;
-				a=System.Convert.ToDouble(textBox24.Text);
-				a1n=System.Convert.ToInt32(textBox22.Text);
+				int n1=System.Convert.ToInt32(textBox21.Text);
+				int n2;
+				double an1;
+				an1=System.Convert.ToDouble(textBox24.Text);
+				n2=System.Convert.ToInt32(textBox22.Text);
 
-				double s1=System.Convert.ToDouble(textBox25.Text);
-				ArithmeticProgression ArPrS=new ArithmeticProgression(a,s,s1,a1n);
+				double an2=System.Convert.ToDouble(textBox25.Text);
+				ArithmeticProgression ArPrS=new ArithmeticProgression(an1,n1,an2,n2);
 				textBox23.Text=System.Convert.ToString(ArPrS.a(System.Convert.ToInt32(textBox49.Text)));
 				textBox26.Text=System.Convert.ToString(ArPrS.d);
 			}
@@ -1134,8 +1134,8 @@ namespace CoolCalc
 			{
 				double b1=System.Convert.ToDouble(textBox45.Text);
 				double q=System.Convert.ToDouble(textBox44.Text);
-				int gr=System.Convert.ToInt32(textBox47.Text);
-				GeoPr=new GeometricalProgression(b1,gr, q);
+				int number=System.Convert.ToInt32(textBox47.Text);
+				GeoPr=new GeometricalProgression(b1,number, q);
 			}
 			catch {}
 		}
@@ -1205,8 +1205,8 @@ namespace CoolCalc
 				// rebuilds GeoPr2.
 				double b1=System.Convert.ToDouble(textBox37.Text);
 				double q=System.Convert.ToDouble(textBox36.Text);
-				int gr=System.Convert.ToInt32(textBox50.Text);
-				GeoPr2=new GeometricalProgression(b1,gr, q);
+				int number=System.Convert.ToInt32(textBox50.Text);
+				GeoPr2=new GeometricalProgression(b1,number, q);
 				// Checked on the parsed q before the sum is requested, so q = 1 shows a note
 				// instead.
 				if (q!=1)
@@ -1227,8 +1227,8 @@ namespace CoolCalc
 			{
 				double b1=System.Convert.ToDouble(textBox37.Text);
 				double q=System.Convert.ToDouble(textBox36.Text);
-				int gr=System.Convert.ToInt32(textBox50.Text);
-				GeoPr2=new GeometricalProgression(b1,gr, q);
+				int number=System.Convert.ToInt32(textBox50.Text);
+				GeoPr2=new GeometricalProgression(b1,number, q);
 				// The infinite sum is computed only for strictly -1 < q < 1. Both q = 1 and q = -1
 				// also get the message.
 				if (q<1 && q>-1)

@@ -551,8 +551,8 @@ namespace CoolCalc
 
 		private void button11_Click(object sender, EventArgs e)
 		{
-			double c1=0, c2=0, kx1=0, kx2=0, ky1=0, ky2=0, y1=0, y2=0;
-			string stroka1;
+			double c1=0, c2=0, kx1=0, kx2=0, ky1=0, ky2=0, xValue=0, yValue=0;
+			string xTerm;
 			try
 			{
 				// Same defaults as the single equations: an empty x coefficient means 1, a lone
@@ -634,19 +634,19 @@ namespace CoolCalc
 			}
 			catch
 			{ return; }
-			y1 = LANVATO.Math.AlGeo.SystemOfEquations(kx1, ky1, c1, kx2, ky2, c2, LANVATO.Math.SystemOfEquationsType.TwoAdditions, true);
-			y2 = LANVATO.Math.AlGeo.SystemOfEquations(kx1, ky1, c1, kx2, ky2, c2, LANVATO.Math.SystemOfEquationsType.TwoAdditions, false);
+			xValue = LANVATO.Math.AlGeo.SystemOfEquations(kx1, ky1, c1, kx2, ky2, c2, LANVATO.Math.SystemOfEquationsType.TwoAdditions, true);
+			yValue = LANVATO.Math.AlGeo.SystemOfEquations(kx1, ky1, c1, kx2, ky2, c2, LANVATO.Math.SystemOfEquationsType.TwoAdditions, false);
 
-			xRes.Text = Convert.ToString(y1);
-			yRes.Text = Convert.ToString(y2);
+			xRes.Text = Convert.ToString(xValue);
+			yRes.Text = Convert.ToString(yValue);
 
 			if (kx1 > 0)
-			{ stroka1=" - " + kx1; }
+			{ xTerm=" - " + kx1; }
 			else
-			{ stroka1=" + " + -kx1; }
+			{ xTerm=" + " + -kx1; }
 
 			if (yRes.Text == "NaN")
-			{yRes.Text = "(" + c1 + stroka1 + "x):" + ky1;}
+			{yRes.Text = "(" + c1 + xTerm + "x):" + ky1;}
 			// NaN for x means any real x fits, shown as "R". An infinite x means the system has no
 			// solution, and both results say so.
 			if (xRes.Text == "NaN")
