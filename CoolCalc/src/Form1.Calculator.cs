@@ -1180,8 +1180,8 @@ namespace CoolCalc
         //проверка на отрицательные значения
         private void IsMin()
         {
-            int _num = Convert.ToInt32(vulgarDecimalBox3.Value.Numerator);
-            int _denom = Convert.ToInt32(vulgarDecimalBox3.Value.Denominator);
+            int _num = vulgarDecimalBox3.Value.Numerator;
+            int _denom = vulgarDecimalBox3.Value.Denominator;
             // если числитель отрицателен
             if (_num < 0) 
             {
