@@ -654,8 +654,8 @@ namespace CoolCalc
 							// multiplier. Example: stored 30°, display "2" gives 60°.
 							// Convert.ToInt32 throws on text such as "2.5", and the display is
 							// then left as it was.
-							ii=System.Convert.ToInt32(label47.Text);
-							d=ii*dTemp; 
+							iMultiplier=System.Convert.ToInt32(label47.Text);
+							d=iMultiplier*dTemp; 
 							label47.Text=d.ToString();
 							dTemp=new Degree(0,0,0);	
 							break;
@@ -716,8 +716,8 @@ namespace CoolCalc
 						case Operator.Umnoj:
 						{
 							dTemp=d; 
-							ii=System.Convert.ToInt32(label47.Text);
-							d=ii*dTemp; 
+							iMultiplier=System.Convert.ToInt32(label47.Text);
+							d=iMultiplier*dTemp; 
 							label47.Text=d.ToString();
 							dTemp=new Degree(0,0,0);	
 							break;
@@ -776,8 +776,8 @@ namespace CoolCalc
 						case Operator.Umnoj:
 						{
 							dTemp=d; 
-							ii=System.Convert.ToInt32(label47.Text);
-							d=ii*dTemp; 
+							iMultiplier=System.Convert.ToInt32(label47.Text);
+							d=iMultiplier*dTemp; 
 							label47.Text=d.ToString();
 							dTemp=new Degree(0,0,0);	
 							break;
@@ -836,8 +836,8 @@ namespace CoolCalc
 						case Operator.Umnoj:
 						{
 							dTemp=d; 
-							ii=System.Convert.ToInt32(label47.Text);
-							d=ii*dTemp; 
+							iMultiplier=System.Convert.ToInt32(label47.Text);
+							d=iMultiplier*dTemp; 
 							label47.Text=d.ToString();
 							dTemp=new Degree(0,0,0);	
 							break;
@@ -968,8 +968,8 @@ namespace CoolCalc
 					case Operator.Umnoj:
 					{
 						dTemp=d; 
-						ii=System.Convert.ToInt32(label47.Text);
-						d=ii*dTemp; 
+						iMultiplier=System.Convert.ToInt32(label47.Text);
+						d=iMultiplier*dTemp; 
 						label47.Text=d.ToString();
 						dTemp=new Degree(0,0,0);	
 						break;

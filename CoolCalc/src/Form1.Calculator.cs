@@ -556,7 +556,7 @@ namespace CoolCalc
             d = new Degree(0);
             dTemp = new Degree(0);
             sDeg = "";
-            ii = 0;
+            iMultiplier = 0;
             OpDeg = Operator.Null;
         }
 
@@ -637,8 +637,8 @@ namespace CoolCalc
                             dTemp = d;
                             // The multiplier is a whole number taken from the display, so
                             // Convert.ToInt32 throws on any text that is not a plain integer.
-                            ii = Convert.ToInt32(label47.Text);
-                            d = ii * dTemp;
+                            iMultiplier = Convert.ToInt32(label47.Text);
+                            d = iMultiplier * dTemp;
                             label47.Text = d + "";
                             dTemp = new Degree(0, 0, 0);
                             break;

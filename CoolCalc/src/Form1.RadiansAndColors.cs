@@ -47,9 +47,9 @@ namespace CoolCalc {
         // angle panel showing.
         if (label47.Text.IndexOf(Deg) != -1 || label47.Text.IndexOf(Minute) != -1 || label47.Text.IndexOf(Sec) != -1)
         {
-          double d = new Degree(label47.Text).ToRadian();
+          double radians = new Degree(label47.Text).ToRadian();
           Calculator.BringToFront(); MenuNow.Checked = false; MenuNow = menuItem16; MenuNow.Checked = true; PanelNow = Calculator;
-          label1.Text = Convert.ToString(d); bFirstClick = true; 
+          label1.Text = Convert.ToString(radians); bFirstClick = true; 
         }
         #endregion
         #region Если задан только градус
@@ -95,8 +95,8 @@ namespace CoolCalc {
           case Operator.Umnoj:
             dTemp = d;
             // The factor is read from the display as a whole number.
-            ii = Convert.ToInt32(label47.Text);
-            d = ii * dTemp;
+            iMultiplier = Convert.ToInt32(label47.Text);
+            d = iMultiplier * dTemp;
             label47.Text = d.ToString();
             dTemp = new Degree(0, 0, 0);
             break;
@@ -111,11 +111,11 @@ namespace CoolCalc {
         if (label1.Text != "")
         {
           CalcDegr.BringToFront(); MenuNow.Checked = false; MenuNow = menuItem17; MenuNow.Checked = true; PanelNow = CalcDegr;
-          double ii = Convert.ToDouble(label1.Text);
-          Degree rad = Degree.FromRadian(ii);
-          sDeg = rad.ToString();
+          double radians = Convert.ToDouble(label1.Text);
+          Degree angle = Degree.FromRadian(radians);
+          sDeg = angle.ToString();
           // This makes the next pictureBox12 press take this angle as the first operand.
-          label47.Text = rad.ToString(); bFirstClickDeg = true;
+          label47.Text = angle.ToString(); bFirstClickDeg = true;
         }
       }
       catch { }

@@ -501,7 +501,7 @@ namespace CoolCalc
 		private double l;
 		private double lTemp;
 		private double ll;
-		private int ii;
+		private int iMultiplier;
 		private int iKolZif;
 		private Operator Op;
 		private Operator o1;
