@@ -24,8 +24,8 @@ namespace CoolCalc
 				label10.Visible = true;
 				label15.Visible = true;
 				tx2.Visible = true;
-				string tx21;
-				string tx22;
+				string x2InSum;
+				string x2InProduct;
 				// An empty leading coefficient means an implied 1, as in "x²". Empty B means ±1 by
 				// the sign toggle, and empty C means 0.
 				if (tA.Text == "")
@@ -169,18 +169,18 @@ namespace CoolCalc
 					// product, so the text never reads "+ -3".
 					if (x2 >= 0)
 					{
-						tx21 = " + " + x2;
-						tx22 = Convert.ToString(x2);
+						x2InSum = " + " + x2;
+						x2InProduct = Convert.ToString(x2);
 					}
 					else
 					{
-						tx21 = " - " + Math.Abs(x2);
-						tx22 = "(" + x2 + ")";
+						x2InSum = " - " + Math.Abs(x2);
+						x2InProduct = "(" + x2 + ")";
 					}
 					// Vieta's check: x1 + x2 = -b/a and x1·x2 = c/a. For x² + x - 6 with roots 2
 					// and -3 this shows "2 - 3=-1" and "2 x (-3)=-6".
-					label116.Text = "" + x1 + tx21 + "=" + -B / A;
-					label117.Text = "" + x1 + " x " + tx22 + "=" + C / A;
+					label116.Text = "" + x1 + x2InSum + "=" + -B / A;
+					label117.Text = "" + x1 + " x " + x2InProduct + "=" + C / A;
 				}
 
 			}
@@ -459,8 +459,8 @@ namespace CoolCalc
 					//Convert to exp
 					if (lbl == label1 && (lbl.Text.IndexOf(',') == -1 || lbl.Text.IndexOf(',') >= MAXKOL))
 					{
-						double d = Convert.ToDouble(lbl.Text);
-						lbl.Text = d.ToString("E4");
+						double number = Convert.ToDouble(lbl.Text);
+						lbl.Text = number.ToString("E4");
 					}
 					else
 					{

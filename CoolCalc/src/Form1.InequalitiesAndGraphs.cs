@@ -35,18 +35,18 @@ namespace CoolCalc
 					// Indexes 1 and 2 select the two roots of ay² + by + c = 0 after setting y =
 					// x².
 					double y1=LANVATO.Math.AlGeo.QuadraticEquation(a,b,c,1),y2=LANVATO.Math.AlGeo.QuadraticEquation(a,b,c,2);
-					string syop;
-					string sc;
+					string bTerm;
+					string cTerm;
 					//Sign main b coefficient.
-					if (b>0.0) syop="+"+b+"y";
-					else if (b<0.0) syop=Convert.ToString(b)+"y";
-					else syop="";
+					if (b>0.0) bTerm="+"+b+"y";
+					else if (b<0.0) bTerm=Convert.ToString(b)+"y";
+					else bTerm="";
 					//Sign of c
-					if (c>0.0) sc="+"+c;
-					else if (c<0.0) sc=Convert.ToString(c);
-					else sc="";
+					if (c>0.0) cTerm="+"+c;
+					else if (c<0.0) cTerm=Convert.ToString(c);
+					else cTerm="";
 					// y ≥ 0 holds because y stands for x².
-					label136.Text="Пусть у = x"+MathSymbols.Square+" (y"+MathSymbols.GreaterOrEqual+"0).\nКорни уравнения "+a+"y"+MathSymbols.Square+syop+sc+" - числа "+y1+" и "+y2+".";
+					label136.Text="Пусть у = x"+MathSymbols.Square+" (y"+MathSymbols.GreaterOrEqual+"0).\nКорни уравнения "+a+"y"+MathSymbols.Square+bTerm+cTerm+" - числа "+y1+" и "+y2+".";
 					//Calculating roots of Biquadratic equation.
 					double x1=LANVATO.Math.AlGeo.BiquadraticEquation(a,b,c,1),x2=LANVATO.Math.AlGeo.BiquadraticEquation(a,b,c,2),x3=LANVATO.Math.AlGeo.BiquadraticEquation(a,b,c,3),x4=LANVATO.Math.AlGeo.BiquadraticEquation(a,b,c,4);
 					//The Procedure of the output of inoput.
@@ -59,7 +59,7 @@ namespace CoolCalc
 					{
 						label135.Visible=label128.Visible=textBox56.Visible=label121.Visible=label123.Visible=label124.Visible=label125.Visible=label126.Visible=label119.Visible=textBox32.Visible=label120.Visible=textBox60.Visible=false;
 						textBox55.Text="Нет решения";
-						label136.Text="Пусть у = x"+MathSymbols.Square+" (y"+MathSymbols.GreaterOrEqual+"0).\nУ уравнения "+a+"y"+MathSymbols.Square+syop+sc+" нет решения.";
+						label136.Text="Пусть у = x"+MathSymbols.Square+" (y"+MathSymbols.GreaterOrEqual+"0).\nУ уравнения "+a+"y"+MathSymbols.Square+bTerm+cTerm+" нет решения.";
 					}
 					else 
 						if (y1<0.0)
